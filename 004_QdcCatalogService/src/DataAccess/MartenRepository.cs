@@ -1,0 +1,43 @@
+using System.Linq;
+using System.Linq.Expressions;
+using Marten;
+using QdcCatalogService.Model;
+
+namespace QdcCatalogService.DataAccess
+{
+    public class MartenRepository<T> : Repository<T>         
+        where T : PersistentModel
+    {
+        private readonly IDocumentSession _documentSession;
+
+        public MartenRepository(IDocumentSession documentSession)
+        {
+            _documentSession = documentSession;
+        }
+
+        protected override IQueryable<T> Query
+        {
+            get
+            {
+                return _documentSession.Query<T>();
+            }
+        }
+
+        protected override T InsertCore(T t)
+        {
+            _documentSession.Store(t);
+            return t;
+        }
+
+        protected override T UpdateCore(T t)
+        {
+            _documentSession.Store(t);
+            return t;
+        }
+
+        protected override void DeleteAllCore()
+        {
+            _documentSession.DeleteWhere<T>(x => x.Id != null);
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using Marten;
+using QdcCatalogService.Model;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Threading.Tasks;
+
+namespace QdcCatalogService.DataAccess
+{
+    /// <summary>
+    /// Represents the Repository Pattern
+    /// </summary>
+    /// <typeparam name="T"></typeparam>
+    public abstract class Repository<T> : IRepository<T>
+        where T : PersistentModel
+    {
+        protected abstract IQueryable<T> Query { get; }
+
+        protected abstract T InsertCore(T t);
+        protected abstract T UpdateCore(T t);
+        protected abstract void DeleteAllCore();
+
+        public T Insert(T t)
+        {
+            t.CreatedDate = DateTime.UtcNow;
+            t.ModifiedDate = t.CreatedDate;
+            return InsertCore(t);
+        }
+
+        public T Update(T t)
+        {
+            t.ModifiedDate = DateTime.UtcNow;
+            return UpdateCore(t);
+        }
+
+        public void DeleteAll()
+        {
+            DeleteAllCore();
+        }
+
+        public async Task<T> GetById(Guid id)
+        {
+            return await Task.Run(() => Query.FirstOrDefault(x => x.Id == id));
+        }
+
+        public async Task<IEnumerable<T>> GetAllRaw()
+        {
+            return await Task.Run(() => Query.ToList());
+        }
+
+        public async Task<IEnumerable<T>> GetAll(int? top = null, int? skip = null)
+        {
+            return await Task.Run(() => Query.OrderBy(a => a.ModifiedDate).Skip(skip ?? 0).Take(top ?? int.MaxValue).ToList());
+        }
+
+        public async Task<IEnumerable<T>> GetWhere(Expression<Func<T, bool>> expression, int? top = null, int? skip = null)
+        {
+            return await Task.Run(() => Query.Where(expression).OrderBy(a => a.Id).Skip(skip ?? 0).Take(top ?? int.MaxValue).ToList());
+        }
+    }
+}

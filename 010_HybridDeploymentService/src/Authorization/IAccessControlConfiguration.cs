@@ -1,0 +1,10 @@
+namespace HybridDeploymentService.Authorization
+{
+    /// <summary>
+    /// Configuration flag deciding whether access control is enforced.
+    /// </summary>
+    public interface IAccessControlConfiguration
+    {
+        bool Enable { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Garvovex.Burn.WF.Common.Common
+{
+    public partial class LocalStorageUIWF
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Activities;
+using System.Runtime.InteropServices;
+
+namespace Garvovex.Burn.WF.Common.Convert.Silent
+{
+    [ComVisible(false)]
+    public partial class CreateMajorUpgradeServerSetupConfig : Activity
+    {
+    }
+
+}

@@ -1,0 +1,6 @@
+namespace Garvovex.Burn.WF.Common.Convert.Silent
+{
+    public partial class CreateMinorUpgradeSetupConfig
+    {
+    }
+}
