@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.ServiceProcess;
+
+namespace Garvovex.Burn.Common.Interfaces
+{
+    public interface ISystemDependencyManager
+    {
+        IEnumerable<ServiceController> GetServices();
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using Garvovex.Burn.Common.Interfaces;
+
+namespace Garvovex.Burn.Common
+{
+    /// <summary>
+    /// Runs a program, writes the given commands to its standard input and collects the lines it
+    /// writes to standard output and standard error.
+    /// </summary>
+    public class ProgramRunner : IProgramRunner
+    {
+        public int RunCommandsUsingProgram(string program, string arguments, List<string> stdinCommands, List<string> stdOut, List<string> stdErr)
+        {
+            var startInfo = new ProcessStartInfo(program, arguments)
+            {
+                UseShellExecute = false,
+                CreateNoWindow = true,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            using (var process = new Process {StartInfo = startInfo})
+            {
+                process.OutputDataReceived += (sender, e) => { if (e.Data != null) lock (stdOut) stdOut.Add(e.Data); };
+                process.ErrorDataReceived += (sender, e) => { if (e.Data != null) lock (stdErr) stdErr.Add(e.Data); };
+                process.Start();
+                process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
+                foreach (var command in stdinCommands)
+                {
+                    process.StandardInput.WriteLine(command);
+                }
+                process.StandardInput.Close();
+                process.WaitForExit();
+                return process.ExitCode;
+            }
+        }
+    }
+}
