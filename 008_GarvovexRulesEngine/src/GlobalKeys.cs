@@ -6,13 +6,13 @@ namespace Garvovex.RulesEngine
     /// </summary>
     public static class GlobalKeys
     {
-        public const string CONTEXT = "@context";
-        public const string RULEREPOSITORY = "@ruleRepository";
-        public const string ENGINE = "@engine";
-        public const string CONFIGURATION = "@configuration";
-        public const string ENVIRONMENT = "environment";
+        public const string Context = "@context";
+        public const string RuleRepository = "@ruleRepository";
+        public const string Engine = "@engine";
+        public const string Configuration = "@configuration";
+        public const string Environment = "environment";
         public const string USER = "user";
-        public const string RESOURCE = "resource";
+        public const string Resource = "resource";
         public const string NODE = "node";
         public const string SUBJECT = "subject";
     }

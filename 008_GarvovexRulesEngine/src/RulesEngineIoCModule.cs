@@ -10,7 +10,7 @@ namespace Garvovex.RulesEngine
   using System.Collections.Generic;
   using System.Reflection;
 
-  public class RulesEngineIoCModule : Module
+  public class RulesEngineIoCModule : Autofac.Module
   {
     protected override void Load(ContainerBuilder builder) {
       if (builder == null) {

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using Garvovex.RulesEngine.Exceptions;
 using Garvovex.RulesEngine.RuleParsing;
+using Garvovex.RulesEngine.Rules;
 
 namespace Garvovex.RulesEngine.RuleExpressions
 {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using Garvovex.RulesEngine.Rules;
 
 namespace Garvovex.RulesEngine.RuleParsing
 {

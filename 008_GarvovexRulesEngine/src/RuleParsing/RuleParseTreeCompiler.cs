@@ -538,7 +538,7 @@ namespace Garvovex.RulesEngine.RuleParsing
                 var targetProperty = RuleParseTreeCompilerUtil.GetPublicProperties(callingType).SingleOrDefault(f => f.Name.Equals(propertyName, StringComparison.OrdinalIgnoreCase) && this._accessibilityChecker.IsPropertyAccessible(f));
                 if (targetProperty != null)
                 {
-                    var propertyReadExpr = Expression.Property(sourceExpression, targetProperty);
+                    Expression propertyReadExpr = Expression.Property(sourceExpression, targetProperty);
                     if (typeof(IResourceRootObject).IsAssignableFrom(propertyReadExpr.Type))
                     {
                         // Resource root references are passed through the resource fetcher and

@@ -1,5 +1,3 @@
-using Piglet.Parser.Configuration.Fluent;
-using Garvovex.RulesEngine.RuleParsing.Parsetree.Visitors;
 
 namespace Garvovex.RulesEngine.RuleParsing.Parsetree
 {
@@ -15,6 +13,7 @@ namespace Garvovex.RulesEngine.RuleParsing.Parsetree
         Matches,
         Like,
         And,
-        Or
+        Or,
+        NotLike
     }
 }

@@ -1,5 +1,4 @@
 using Garvovex.RulesEngine.RuleParsing.Parsetree;
-using Garvovex.RulesEngine.RuleParsing.Validation.Visitors;
 
 namespace Garvovex.RulesEngine.RuleParsing.Validation
 {
