@@ -29,7 +29,7 @@ namespace Garvovex.Burn.WF.Activities
         /// </summary>
         private List<FeatureEntity> GetFeatures(IEnumerable<FeatureConfiguration> features, LaunchAction launchAction)
         {
-            // Selected features get Local. Unselected ones get Absent on Modify and None for any
+            // Selected features get Present. Unselected ones get Absent on Modify and None for any
             // other action.
             RequestState selectedState = GetAbsentOrNoneDependingOnLaunchAction(launchAction);
 
@@ -42,7 +42,7 @@ namespace Garvovex.Burn.WF.Activities
                 featureCollection.Add(new FeatureEntity
                 {
                     FeatureKey = feature.FeatureKey,
-                    State = feature.Selected ? RequestState.Local : selectedState
+                    State = feature.Selected ? RequestState.Present : selectedState
                 });
             }
 

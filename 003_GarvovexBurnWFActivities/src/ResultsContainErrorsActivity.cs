@@ -22,7 +22,7 @@ namespace Garvovex.Burn.WF.Activities
             // A null collection counts as error free, and so does an empty one.
             if (results != null)
             {
-                resultsContainErrors = results.Any(x => x.Result == ResultEnum.Error);
+                resultsContainErrors = results.Any(x => x.Result == ResultEnum.Failure);
             }
 
             ResultContainsErrorsOut.Set(context, resultsContainErrors);

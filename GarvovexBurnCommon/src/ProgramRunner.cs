@@ -12,6 +12,12 @@ namespace Garvovex.Burn.Common
     {
         public int RunCommandsUsingProgram(string program, string arguments, List<string> stdinCommands, List<string> stdOut, List<string> stdErr)
         {
+            return RunCommandsUsingProgram(program, arguments, stdinCommands, stdOut, stdErr, null);
+        }
+
+        /// <summary>As above, with these variables added to the program's environment (none when null).</summary>
+        public int RunCommandsUsingProgram(string program, string arguments, List<string> stdinCommands, List<string> stdOut, List<string> stdErr, IDictionary<string, string> environmentVariables)
+        {
             var startInfo = new ProcessStartInfo(program, arguments)
             {
                 UseShellExecute = false,
@@ -20,6 +26,10 @@ namespace Garvovex.Burn.Common
                 RedirectStandardOutput = true,
                 RedirectStandardError = true
             };
+            foreach (var variable in environmentVariables ?? new Dictionary<string, string>())
+            {
+                startInfo.EnvironmentVariables[variable.Key] = variable.Value;
+            }
             using (var process = new Process {StartInfo = startInfo})
             {
                 process.OutputDataReceived += (sender, e) => { if (e.Data != null) lock (stdOut) stdOut.Add(e.Data); };

@@ -30,16 +30,16 @@ namespace Garvovex.Burn.WF.Activities.FeatureActivities
                     select feature;
                 foreach (var feature in features)
                 {
-                    // Implicit features are always requested as Local.
-                    var requestState = RequestState.Local;
+                    // Implicit features are always requested as Present.
+                    var requestState = RequestState.Present;
 
-                    // A feature is Local only when its key appears among the related operations,
+                    // A feature is Present only when its key appears among the related operations,
                     // and None otherwise. A missing match gives a null key, which counts as
                     // absent.
                     if (!feature.Value.IsImplicite)
                         requestState = string.IsNullOrEmpty(relatedOperations.FirstOrDefault(x => x.Key.Equals(feature.Key)).Key)
                             ? RequestState.None
-                            : RequestState.Local;
+                            : RequestState.Present;
 
                     featureEntities.Add(new FeatureEntity
                     {

@@ -33,9 +33,9 @@ namespace Garvovex.Burn.WF.Activities.FeatureActivities
                 featureEntities.AddRange(from feature in featuresToRemove
                     select new FeatureEntity {FeatureKey = feature, State = RequestState.Absent});
             }
-            // A feature listed in both sets shows up twice, first as Absent and then as Local.
+            // A feature listed in both sets shows up twice, first as Absent and then as Present.
             featureEntities.AddRange(from feature in featuresToAdd
-                select new FeatureEntity {FeatureKey = feature, State = RequestState.Local});
+                select new FeatureEntity {FeatureKey = feature, State = RequestState.Present});
 
             FeatureEntitiesArgument.Set(context, featureEntities);
         }

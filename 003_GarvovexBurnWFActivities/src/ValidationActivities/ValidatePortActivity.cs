@@ -29,7 +29,7 @@ namespace Garvovex.Burn.WF.Activities.ValidationActivities
             if (string.IsNullOrEmpty(validationResult))
             {
                 ErrorMessage.Set(context, string.Empty);
-                ErrorCode.Set(context, ConnectionTestResultEnum.Success);
+                ErrorCode.Set(context, ConnectionTestResultEnum.SUCCESSFUL_CONNECTION);
                 return;
             }
             

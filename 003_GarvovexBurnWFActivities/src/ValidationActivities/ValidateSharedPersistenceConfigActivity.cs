@@ -122,7 +122,7 @@ namespace Garvovex.Burn.WF.Activities.ValidationActivities
 			// The port is passed as text, for example 4432 becomes "4432".
 			var connectionTestResult = _dbConnectionTester.TestReachability(dbHost, dbPort.ToString(), dbUserName, dbUserPassword, databaseName);
 
-			if (connectionTestResult.ConnectionTestResult != ConnectionTestResultEnum.Success)
+			if (connectionTestResult.ConnectionTestResult != ConnectionTestResultEnum.SUCCESSFUL_CONNECTION)
 			{
 				return connectionTestResult.ConnectionTestErrorMessage;
 			}

@@ -1,0 +1,13 @@
+namespace Garvovex.Burn.Common.Config
+{
+    /// <summary>
+    /// The database listener page.
+    /// </summary>
+    public class DatabaseListenerUIConfiguration : BaseViewConfiguration
+    {
+        public bool ConfigureDatabase { get; set; }
+        public string ListenAddresses { get; set; }
+        public string IpRange { get; set; }
+        public string MaxConnections { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garvovex.Burn.Common.Config
+{
+    /// <summary>
+    /// The settings a wizard view shows and edits.
+    /// </summary>
+    public interface IViewConfiguration
+    {
+        ButtonConfiguration ButtonConfiguration { get; set; }
+    }
+}

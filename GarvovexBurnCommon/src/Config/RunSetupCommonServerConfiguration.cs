@@ -1,0 +1,12 @@
+namespace Garvovex.Burn.Common.Config
+{
+    /// <summary>
+    /// Settings of a server setup that every launch action shares.
+    /// </summary>
+    public class RunSetupCommonServerConfiguration
+    {
+        public bool InstallDashboardBundle { get; set; }
+        public bool InstallVisualizationBundle { get; set; }
+        public string InstallerId { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Garvovex.Burn.Common.Enums
+{
+    public enum ResultEnum
+    {
+        Success,
+        Failure
+    }
+}

@@ -1,0 +1,7 @@
+namespace Garvovex.Burn.Common.Interfaces
+{
+    public interface ILogger
+    {
+        void AppendToLog(string entry, params object[] parameters);
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garvovex.Burn.Common.Interfaces
+{
+    /// <summary>
+    /// Reads properties of this machine's hardware.
+    /// </summary>
+    public interface ISystemPropertyRetriever
+    {
+        DiskProperties GetDiskProperties(string drive);
+    }
+}

@@ -1,0 +1,13 @@
+using Garvovex.Burn.Common.Enums;
+using Garvovex.Sense.Communication.Security.Certificates;
+
+namespace Garvovex.Burn.Common.Sense.Entities
+{
+    public class DeleteCertificateResult
+    {
+        public ResultEnum Result { get; set; }
+        public CertType CertType { get; set; }
+        public string Subject { get; set; }
+        public string Thumbprint { get; set; }
+    }
+}
