@@ -43,7 +43,7 @@ namespace RulesEngineExample
         public string LookupResourceFullName(Type resourceType) => resourceType.Name;
     }
 
-    public class Environment : IEnvironment
+    public class ExampleEnvironment : IEnvironment
     {
         public IEnumerable<object> GetTransientAttribute(string attributeName) => Enumerable.Empty<object>();
     }

@@ -43,7 +43,7 @@ namespace RulesEngineExample
             foreach (var document in documents)
             foreach (var action in Rules.Actions)
             {
-                var globals = GlobalsCreator.Create("user", user, new Environment(), document, 1);
+                var globals = GlobalsCreator.Create("user", user, new ExampleEnvironment(), document, 1);
                 var results = engine.Evaluate(settings, globals, document.GetResourceKey(settings.ModelRegistry), action.Value, false).ToList();
                 var allowedBy = results.Where(r => r.Allowed).Select(r => r.RuleContainer.SourceRule.Name).ToList();
                 Console.WriteLine($"{user.UserId,-5} {action.Key,-6} {document.Name,-7} {(allowedBy.Any() ? "allowed by " + string.Join(", ", allowedBy) : "denied")}");

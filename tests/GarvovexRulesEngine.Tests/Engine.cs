@@ -24,6 +24,6 @@ namespace GarvovexRulesEngine.Tests
             Cache.Initialize(new List<RuleContainer>(rules));
         }
 
-        public static Dictionary<string, object> Globals(User user, Document document) => GlobalsCreator.Create("user", user, new Environment(), document, 1);
+        public static Dictionary<string, object> Globals(User user, Document document) => GlobalsCreator.Create("user", user, new ExampleEnvironment(), document, 1);
     }
 }

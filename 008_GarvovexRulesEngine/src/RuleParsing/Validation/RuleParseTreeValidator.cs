@@ -15,8 +15,7 @@ namespace Garvovex.RulesEngine.RuleParsing.Validation
         private readonly PatternValidator _likeValidator;
 
         /// <summary>
-        /// When a validator is left null, its check is skipped in Validate. Both the matches
-        /// validator and the like validator depend on SupportNonConstantMatchesPatterns.
+        /// When a validator is left null, its check is skipped in Validate.
         /// </summary>
         public RuleParseTreeValidator(IRulesEngineConfiguration rulesEngineConfiguration)
         {
@@ -27,7 +26,7 @@ namespace Garvovex.RulesEngine.RuleParsing.Validation
                 this._matchesValidator = new PatternValidator(BinaryRuleOperator.Matches);
             }
             //If constants must be used with the like operator
-            if (rulesEngineConfiguration.SupportNonConstantMatchesPatterns == false)
+            if (rulesEngineConfiguration.SupportNonConstantLikePatterns == false)
             {
                 this._likeValidator = new PatternValidator(BinaryRuleOperator.Like);
             }
