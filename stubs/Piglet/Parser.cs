@@ -224,7 +224,7 @@ namespace Piglet.Parser
                     if (!_actions[states.Peek()].TryGetValue(terminal, out var action))
                     {
                         var expected = string.Join(", ", _actions[states.Peek()].Keys.Select(Name));
-                        throw new ParseException("Illegal token " + Name(terminal) + " '" + token.Item2 + "'. Expected " + expected, lexerState);
+                        throw new ParseException("Unexpected " + (terminal == _eof ? Name(terminal) : "'" + token.Item2 + "'") + ". Expected " + expected, lexerState);
                     }
                     if (action == Accept)
                         return values.Pop();

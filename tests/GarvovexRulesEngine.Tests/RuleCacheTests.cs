@@ -43,6 +43,20 @@ namespace GarvovexRulesEngine.Tests
         }
 
         [Fact]
+        public void ReorderPutsTheMostAllowingRulesFirstEvery10001Calls()
+        {
+            var engine = new Engine(Rules.Rule("never", "Document_*", "false", Rules.Read), Rules.Rule("always", "Document_*", "true", Rules.Read));
+            var always = engine.Cache.Cache.Last();
+            engine.RuleEngine.EvaluateRule(engine.Settings, Engine.Globals(new User(), new Document()), always);
+
+            for (var i = 0; i < 10000; i++)
+                engine.Cache.Reorder();
+            Assert.Equal("never", engine.Cache.Cache.First().SourceRuleContainer.SourceRule.Name);
+            engine.Cache.Reorder();
+            Assert.Same(always, engine.Cache.Cache.First());
+        }
+
+        [Fact]
         public void TheConfiguredLastRuleStaysLast()
         {
             var last = Rules.Rule("last", "Document_*", "true", Rules.Read);
