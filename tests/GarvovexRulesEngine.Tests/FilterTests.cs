@@ -11,9 +11,9 @@ namespace GarvovexRulesEngine.Tests
     {
         static readonly Document[] Documents =
         {
-            new Document { Name = "Plan", Owner = "alice" },
-            new Document { Name = "Notes", Owner = "carol" },
-            new Document { Name = "Report", Owner = "dave" },
+            new Document { Name = "Plan", Owner = "alice", Stream = new Stream { Name = "Private" } },
+            new Document { Name = "Notes", Owner = "carol", Stream = new Stream { Name = "Public" } },
+            new Document { Name = "Report", Owner = "dave", Stream = new Stream { Name = "Finance" } },
         };
 
         static string[] Filter(Engine engine, User user, out bool translatable)
@@ -38,6 +38,17 @@ namespace GarvovexRulesEngine.Tests
             Assert.Equal(new[] { "Plan", "Report" }, Filter(engine, new User { UserId = "alice" }, out var translatable));
             Assert.True(translatable);
             Assert.Equal(new[] { "Report" }, Filter(engine, new User { UserId = "bob" }, out _));
+        }
+
+        [Fact]
+        public void HasPrivilegeIsInlinedAsTheReferencedResourcesRules()
+        {
+            var engine = new Engine(
+                Rules.Rule("stream readers", "Document_*", "resource.stream.HasPrivilege(\"read\")", Rules.Read),
+                Rules.Rule("public", "Stream_*", "resource.name = \"Public\"", Rules.Read));
+
+            Assert.Equal(new[] { "Notes" }, Filter(engine, new User { UserId = "bob" }, out var translatable));
+            Assert.True(translatable);
         }
 
         [Fact]
