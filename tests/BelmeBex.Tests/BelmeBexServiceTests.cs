@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.ServiceProcess;
 using System.Threading;
 using BelmeBex;
@@ -70,26 +72,34 @@ namespace BelmeBex.Tests
             var helper = new ServiceProcessHelper(eventLog, new ServiceMessages());
             var services = new RecordingServicesHelper(ServiceControllerStatus.Stopped);
             typeof(ServiceProcessHelper).GetField("_servicesHelper", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .SetValue(helper, services);
+                .SetValue(helper, services.GetTransparentProxy());
 
             Assert.True(helper.StopService("GarvovexSenseEngineService", 0));
             Assert.Empty(services.StopRequests);
         }
 
-        /// <summary>Stands in for the service control manager, which Mono does not have.</summary>
-        private class RecordingServicesHelper : IServicesHelper
+        /// <summary>
+        /// Stands in for the service control manager, which Mono does not have: answers every status
+        /// query with one status and records the stop requests.
+        /// </summary>
+        private class RecordingServicesHelper : RealProxy
         {
             private readonly ServiceControllerStatus _status;
             public readonly List<string> StopRequests = new List<string>();
 
-            public RecordingServicesHelper(ServiceControllerStatus status)
+            public RecordingServicesHelper(ServiceControllerStatus status) : base(typeof(IServicesHelper))
             {
                 _status = status;
             }
 
-            public ServiceControllerStatus GetServiceControllerStatus(string serviceName) => _status;
-            public void StopServiceAndWait(string serviceName, int timeoutSeconds) => StopRequests.Add(serviceName);
-            public IEnumerable<ServiceController> GetServices() => Enumerable.Empty<ServiceController>();
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage) msg;
+                object result = null;
+                if (call.MethodName == nameof(IServicesHelper.GetServiceControllerStatus)) result = _status;
+                if (call.MethodName == nameof(IServicesHelper.StopServiceAndWait)) StopRequests.Add((string) call.Args[0]);
+                return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
+            }
         }
     }
 }
