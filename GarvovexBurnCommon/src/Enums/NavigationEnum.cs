@@ -22,6 +22,8 @@ namespace Garvovex.Burn.Common.Enums
         LoggingChoiceView,
         NewLoggingDbView,
         ExistingLoggingDbView,
-        InvalidCertificateView
+        InvalidCertificateView,
+        Forward,
+        SharedPersistenceStorageView
     }
 }

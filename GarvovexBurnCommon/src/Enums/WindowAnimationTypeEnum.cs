@@ -8,6 +8,7 @@ namespace Garvovex.Burn.Common.Enums
         None,
         Full,
         TopLeft,
-        Progress
+        Progress,
+        Default
     }
 }

@@ -8,5 +8,15 @@ namespace Garvovex.Burn.Common.Sense.Config.Bundle
     public class ServerCommandLineArguments : BaseCommandLineArguments
     {
         public string BundleInstall { get; set; }
+        public bool SkipValidation { get; set; }
+        public string UserWithDomain { get; set; }
+        public bool DepricatedDesktopShortcuts { get; set; }
+        public string HostNameCommand { get; set; }
+        public string SharedPersistenceConfigPath { get; set; }
+        public bool SharedPersistenceLocalSystemServiceUser { get; set; }
+        public bool SyncNodeRepository { get; set; }
+        public bool CollectData { get; set; }
+        public string Password { get; set; }
+        public string DatabaseDumpFilePath { get; set; }
     }
 }

@@ -1,0 +1,7 @@
+namespace Garvovex.Burn.Common.Config
+{
+    public class PersistedConfiguration
+    {
+        public IsolatedConfiguration IsolatedConfiguration { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Garvovex.Burn.Common.Entities
+{
+    public class DestinationEntity
+    {
+        public string Destination { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Garvovex.Burn.Common.Enums
+{
+    public enum SetupWizardEnum
+    {
+        QuickInstall,
+        CustomInstall
+    }
+}

@@ -1,0 +1,6 @@
+namespace Garvovex.Burn.Common.Sense.Config.Bundle
+{
+    public class SenseCommandLineConstants
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Garvovex.Burn.Common.Config;
+
+namespace Garvovex.Burn.Common.Sense.ConfigDepricated
+{
+    public class SharedPersistenceUiConfiguration : BaseViewConfiguration
+    {
+    }
+}
