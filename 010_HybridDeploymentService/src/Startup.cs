@@ -15,6 +15,15 @@ using Garvovex.ServiceUtils.Security.Cryptography;
 using Garvovex.ServiceUtils.Services;
 using Garvovex.ServiceUtils.Swagger;
 using Swashbuckle.AspNetCore.Swagger;
+using Microsoft.OpenApi;
+using Garvovex.ServiceUtils.Validation;
+using HybridDeploymentService.Authorization;
+using HybridDeploymentService.Deployments;
+using HybridDeploymentService.Elastic;
+using HybridDeploymentService.Extensions;
+using HybridDeploymentService.License;
+using HybridDeploymentService.Sense;
+using HybridDeploymentService.Token;
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -111,7 +120,12 @@ namespace HybridDeploymentService
             // configured here because section settings may come from Startup services
             var postgresConfig = Configuration.CreateOrDefault<PostgresConfiguration>("Postgres");
 
-            services.AddApiVersioning(options => options.ReportApiVersions = true);
+            // API versioning 5 versions only [ApiController] controllers unless UseApiBehavior is off.
+            services.AddApiVersioning(options =>
+            {
+                options.ReportApiVersions = true;
+                options.UseApiBehavior = false;
+            });
             // Group names come out as "v" plus the major version, e.g. "v1".
             services.AddVersionedApiExplorer(options => options.GroupNameFormat = "'v'V");
 
@@ -125,12 +139,12 @@ namespace HybridDeploymentService
                     {
                         options.SwaggerDoc(
                             description.GroupName,
-                            new Info
+                            new OpenApiInfo
                             {
                                 Title = $"Hybrid Deployment Service API",
                                 Description = "Service to manage credentials related to hybrid connectivity between deployments.",
                                 Version = GetSemanticVersion(description),
-                                TermsOfService = "None"
+                                TermsOfService = new Uri("None", UriKind.Relative)
                             });
                     }
 
@@ -139,7 +153,6 @@ namespace HybridDeploymentService
 
                     var commentsFilename = "HybridDeploymentService.xml";
                     options.IncludeXmlComments(commentsFilename);
-                    options.DescribeAllEnumsAsStrings();
                 });
 
             services.AddSingleton<CertificatesProviderService>();
@@ -172,9 +185,9 @@ namespace HybridDeploymentService
 
                 var documentStore = DocumentStore.For(config =>
                 {
-                    // Every Marten connection is opened through the factory, so secure or plain
-                    // connection settings apply to each one.
-                    config.Connection(() => factory.Create(postgresConfig, CancellationToken.None));
+                    // Marten 9 takes a connection string: the factory builds it once, so secure or
+                    // plain connection settings apply to each connection.
+                    config.Connection(factory.Create(postgresConfig, CancellationToken.None).ConnectionString);
                     config.DatabaseSchemaName = "hybrid_deployment_service";
                 }); 
 
@@ -193,6 +206,33 @@ namespace HybridDeploymentService
                 // runs on it.
                 return new EncryptionService(encryptionConfigSection?.Create<EncryptionConfiguration>());
             });
+
+            services.AddMvc(options => options.EnableEndpointRouting = false).AddNewtonsoftJson();
+            services.AddMemoryCache();
+            services.AddHttpContextAccessor();
+
+            // HTTP clients of the repository service (QRS), of the deployments' token endpoints
+            // and of the deployments themselves
+            services.AddQrsHttpClient(Configuration.CreateOrDefault<QrsConfiguration>("Qrs"));
+            services.AddTokenHttpClient(Configuration.CreateOrDefault<TokenRequestConfig>("TokenRequest"));
+            services.AddElasticHttpClient(Configuration.CreateOrDefault<ElasticConfiguration>("Elastic"));
+
+            // The licence check wraps the access control that "AccessControl:Enable" selects. The
+            // QRS authorization takes the caller's headers, so it lives for one request.
+            var accessControlConfig = Configuration.CreateOrDefault<AccessControlConfiguration>("AccessControl");
+            services.AddSingleton<IValidationService, QrsLicenseValidationService>();
+            services.AddScoped<IAuthorizationService>(p => new LicensingAuthorizationService(
+                p.GetRequiredService<IValidationService>(),
+                accessControlConfig.Enable
+                    ? ActivatorUtilities.CreateInstance<QrsAuthorizationService>(p)
+                    : new PassThroughAuthorizationService()));
+
+            services.AddScoped<IDeploymentsService, DeploymentsService>();
+            services.AddScoped<ITokenService, TokenService>();
+            services.AddTransient<IElasticClientFactory, ElasticClientFactory>();
+            services.AddSingleton<ILocalBearerTokenConfiguration>(Configuration.CreateOrDefault<LocalBearerTokenConfiguration>("LocalBearerToken"));
+            services.AddSingleton<IAsymmetricKeyFactory, AsymmetricKeyFactory>();
+            services.AddSingleton<IBearerTokenGenerator, JwtBearerTokenGenerator>();
         }
 
         private static string GetSemanticVersion(ApiVersionDescription description)

@@ -1,4 +1,5 @@
 using HybridDeploymentService.Model;
+using Marten;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,18 +40,18 @@ namespace HybridDeploymentService.DataAccess
 
         public async Task<T> GetById(Guid id)
         {
-            // Runs the synchronous LINQ query on the thread pool to keep the caller asynchronous.
-            return await Task.Run(() => Query.FirstOrDefault(x => x.Id == id));
+            // Marten 9 runs queries asynchronously only.
+            return await Query.FirstOrDefaultAsync(x => x.Id == id);
         }
 
         public async Task<IEnumerable<T>> GetAll(int? top = null, int? skip = null)
         {
             // Ordering by Id keeps pages stable across Skip/Take calls.
-            return await Task.Run(() => Query
+            return await Query
                 .OrderBy(a => a.Id)
                 .Skip(skip ?? PagingConstants.NoSkip)
                 .Take(top ?? PagingConstants.DefaultPageSize)
-                .ToList());
+                .ToListAsync();
         }
 
         /// <summary>
@@ -58,12 +59,12 @@ namespace HybridDeploymentService.DataAccess
         /// </summary>
         public async Task<IEnumerable<T>> GetWhere(Expression<Func<T, bool>> expression, int? top = null, int? skip = null)
         {
-            return await Task.Run(() => Query
+            return await Query
                 .Where(expression)
                 .OrderBy(a => a.Id)
                 .Skip(skip ?? PagingConstants.NoSkip)
                 .Take(top ?? PagingConstants.DefaultPageSize)
-                .ToList());
+                .ToListAsync();
         }
 
         protected abstract T InsertCore(T t);

@@ -40,7 +40,8 @@ namespace HybridDeploymentService.DataAccess
 
         public void SaveChanges()
         {
-            _session.SaveChanges();
+            // Marten 9 saves asynchronously only.
+            _session.SaveChangesAsync().GetAwaiter().GetResult();
         }
 
         //Implement IDisposable 
