@@ -386,7 +386,7 @@ namespace Garvovex.QustomActions64
 
 				Log("Exit code: " + exitCode);
 
-				int linesWithError = stdOutput.Count - 1;
+				int linesWithError = stdOutput.Count(line => !line.StartsWith("Tuples only is on"));
 				if (linesWithError >= 1 && stdOutput.Any(line => line.Contains(dbName)))
 				{
 					Log("Database '" + dbName + "' already exists, will use existing database.");

@@ -7,6 +7,7 @@ using Garvovex.Burn.Common.Entities;
 using Garvovex.Burn.Common.Interfaces;
 using Garvovex.Burn.Common.Managers;
 using Garvovex.Burn.Common.Sense.Entities;
+using Constants = Garvovex.Burn.Common.Constants;
 using Garvovex.Burn.Common.Sense.Factories;
 using Garvovex.Burn.Common.Sense.Interfaces;
 using Garvovex.Sense.Communication.Security.Certificates;

@@ -1,0 +1,93 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Xml;
+using Garvovex.QustomActions64;
+using Microsoft.Deployment.WindowsInstaller;
+using Xunit;
+using static QustomActions64.Tests.Host;
+
+namespace QustomActions64.Tests
+{
+    /// <summary>Post-uninstall cleanup, the wait for a running program, and the shared folder check.</summary>
+    public class CleanupAndProcessTests
+    {
+        [Fact]
+        public void DeleteDataFiles_deletes_the_data_folders_then_the_empty_parent_and_reports_to_the_ui()
+        {
+            // The product's data folder is shared with whatever else runs here: it is set aside and put back.
+            var garvovex = Path.Combine(ProgramData, "Garvovex");
+            var setAside = garvovex + ".ca005-" + Guid.NewGuid().ToString("N");
+            var appGuid = "ca005-" + Guid.NewGuid().ToString("N");
+            if (Directory.Exists(garvovex)) Directory.Move(garvovex, setAside);
+            try
+            {
+                Directory.CreateDirectory(Path.Combine(garvovex, "Sense", "Log"));
+                File.WriteAllText(Path.Combine(garvovex, "Sense", "Log", "a.log"), "log");
+                Directory.CreateDirectory(Path.Combine(garvovex, "Examples", "Extensions", "Chart"));
+                File.WriteAllText(Path.Combine(garvovex, "Examples", "Extensions", "Chart", "chart.js"), "js");
+
+                Assert.Equal(ActionResult.Success, PostUninstallCleanupCustomActions.DeleteDataFiles(Session("UserSID=S-1-5-18", "UNIQUEAPPGUID=" + appGuid, "BURNUILEVEL=4")));
+
+                Assert.False(Directory.Exists(garvovex));
+                var summary = new XmlDocument();
+                summary.Load(Path.Combine(ProgramData, appGuid, "ProgramDataCleanupResults.xml"));
+                Assert.Equal("2", summary.SelectSingleNode("//FileDeletionSuccessCount").InnerText);
+                Assert.Equal("0", summary.SelectSingleNode("//DirectoryDeletionErrorCount").InnerText);
+            }
+            finally
+            {
+                if (Directory.Exists(garvovex)) Directory.Delete(garvovex, true);
+                if (Directory.Exists(setAside)) Directory.Move(setAside, garvovex);
+                if (Directory.Exists(Path.Combine(ProgramData, appGuid))) Directory.Delete(Path.Combine(ProgramData, appGuid), true);
+            }
+        }
+
+        [Fact]
+        public void DeferUntilProcessIsClosedOrTimeout_succeeds_once_the_program_has_closed()
+        {
+            using (var process = Process.Start("sleep", "2"))
+            {
+                Assert.Equal(ActionResult.Success, CustomActions.DeferUntilProcessIsClosedOrTimeout(Session("PROCESSNAME=sleep", "PROCESSPATH=/usr/bin/sleep", "TIMEOUTINSECONDS=20", "FORCESTOPPROCESS=0")));
+                Assert.True(process.HasExited);
+            }
+        }
+
+        [Fact]
+        public void DeferUntilProcessIsClosedOrTimeout_fails_when_the_program_still_runs_after_the_timeout()
+        {
+            using (var process = Process.Start("sleep", "30"))
+            {
+                try
+                {
+                    Assert.Equal(ActionResult.Failure, CustomActions.DeferUntilProcessIsClosedOrTimeout(Session("PROCESSNAME=sleep", "PROCESSPATH=/usr/bin/sleep", "TIMEOUTINSECONDS=1", "FORCESTOPPROCESS=0")));
+                }
+                finally
+                {
+                    process.Kill();
+                }
+            }
+        }
+
+        [Fact]
+        public void ValidateSharedFolders_fails_with_the_first_folder_that_is_missing()
+        {
+            var root = NewFolder();
+            var session = Session("SERVICEUSER=svc", "ENCODEDUSERPASSWORD=cHc=", "SHAREDROOTFOLDER=" + root, "STATICCONTENTROOT=" + root,
+                "ARCHIVEDLOGSROOT=" + Path.Combine(root, "missing"), "APPSROOT=");
+
+            Assert.Equal(ActionResult.Failure, FolderValidation.ValidateSharedFolders(session));
+            Assert.Contains($"The archived logs root folder {root}/missing does not exist or cannot be reached.", Log(session));
+        }
+
+        [Fact]
+        public void ValidateSharedFolders_fails_when_a_folder_is_not_given()
+        {
+            var root = NewFolder();
+            var session = Session("SERVICEUSER=svc", "ENCODEDUSERPASSWORD=cHc=", "SHAREDROOTFOLDER=" + root, "STATICCONTENTROOT=" + root, "ARCHIVEDLOGSROOT=" + root);
+
+            Assert.Equal(ActionResult.Failure, FolderValidation.ValidateSharedFolders(session));
+            Assert.Contains("The apps root folder is not given.", Log(session));
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using Microsoft.Deployment.WindowsInstaller;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace QustomActions64.Tests
+{
+    /// <summary>
+    /// What the tests share: the environment the actions run in here (the cmd stand-in on PATH,
+    /// the PostgreSQL tools reaching the local server by name, no password but the ones the actions
+    /// hand on), a session from PROPERTY=VALUE pairs, and psql for looking at the database.
+    /// </summary>
+    internal static class Host
+    {
+        public static readonly string Repository = FindRepository();
+        public static readonly string PgBin = Directory.GetDirectories("/usr/lib/postgresql").OrderBy(d => d.Length).ThenBy(d => d).Last() + "/bin/";
+        public static readonly string PgPort = Environment.GetEnvironmentVariable("PGPORT") ?? "55432";
+        public static readonly string PgPassword = Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres";
+        public static readonly string ProgramData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
+
+        static Host()
+        {
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Repository, "stubs", "cmd") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("PGHOST", "localhost");
+            Environment.SetEnvironmentVariable("PGPASSWORD", null);
+        }
+
+        public static Session Session(params string[] properties)
+        {
+            var session = new Session();
+            foreach (var pair in properties)
+            {
+                var separator = pair.IndexOf('=');
+                session[pair.Substring(0, separator)] = pair.Substring(separator + 1);
+            }
+            return session;
+        }
+
+        public static string Log(Session session) => string.Join("\n", session.LogLines);
+
+        public static string NewFolder()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "ca005-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>Runs SQL as the superuser and returns the rows, one line each.</summary>
+        public static string Psql(string sql)
+        {
+            return Run(PgBin + "psql", $"-h localhost -p {PgPort} -U postgres -d postgres -Atc \"{sql}\"", "PGPASSWORD", PgPassword).Trim();
+        }
+
+        public static string Run(string program, string arguments, params string[] environment)
+        {
+            var startInfo = new ProcessStartInfo(program, arguments) {UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true};
+            for (var i = 0; i < environment.Length; i += 2) startInfo.EnvironmentVariables[environment[i]] = environment[i + 1];
+            using (var process = Process.Start(startInfo))
+            {
+                var output = process.StandardOutput.ReadToEndAsync();
+                var error = process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                return output.Result + error;
+            }
+        }
+
+        private static string FindRepository()
+        {
+            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(folder.FullName, "Program.sln"))) folder = folder.Parent;
+            return folder.FullName;
+        }
+    }
+}
