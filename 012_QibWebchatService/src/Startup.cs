@@ -87,6 +87,31 @@ namespace QibWebchatService
         private IStartupConfigurationService StartupConfigurationService { get; }
 
         /// <summary>
+        ///     Registers MVC with API versioning, Swagger and the services of this application.
+        /// </summary>
+        /// <param name="services">
+        ///     The service collection.
+        /// </param>
+        public void ConfigureServices(IServiceCollection services)
+        {
+            services.AddMvc(options => options.EnableEndpointRouting = false);
+            services.AddApiVersioning(options => options.ReportApiVersions = true);
+            services.AddVersionedApiExplorer(options => options.GroupNameFormat = "'v'V");
+            services.AddSwaggerGen(options =>
+            {
+                var provider = services.BuildServiceProvider().GetRequiredService<IApiVersionDescriptionProvider>();
+                foreach (var description in provider.ApiVersionDescriptions)
+                {
+                    options.SwaggerDoc(description.GroupName, new Microsoft.OpenApi.OpenApiInfo { Title = "QIB Webchat Service API", Version = ApiVersion });
+                }
+            });
+
+            services.AddMemoryCache();
+            services.AddSingleton<Garvovex.ServiceUtils.Validation.IValidationService, ValidationService>();
+            services.AddSingleton<IConfigurationModifier>(new ConfigurationModifier(System.IO.Path.Combine(this._environment.ContentRootPath, "appsettings.json")));
+        }
+
+        /// <summary>
         ///     This method gets called by the runtime. Use this method to configure the HTTP request pipeline.
         /// </summary>
         /// <param name="app">

@@ -50,8 +50,8 @@ namespace QibWebchatService.Controllers
             // If EngineURL is not set yet - init all parameters :
             if (string.IsNullOrEmpty(EngineURL))
             {
-                systemConfigPath = this.configuration[ConfigurationService.qibPath] + @"\Configuration\System.xml";
-                QibCertificatePath = this.configuration[ConfigurationService.qibPath] + @"\Certificate\client.pfx";
+                systemConfigPath = Path.Combine(this.configuration[ConfigurationService.qibPath], "Configuration", "System.xml");
+                QibCertificatePath = Path.Combine(this.configuration[ConfigurationService.qibPath], "Certificate", "client.pfx");
                 EngineURL = configurationService.GetConfigParameter(systemConfigPath, ConfigurationService.Section.WebChatConfiguration.ToString(), ConfigurationService.ConfigField.URL.ToString());
             }
 
@@ -133,6 +133,7 @@ namespace QibWebchatService.Controllers
         /// Get the user from request header info (x-garvovex-user)
         /// </summary>
         /// <returns></returns>
+        [NonAction]
         public async Task<string> GetUser()
         {
             StringValues userValue = default(StringValues);
@@ -162,7 +163,7 @@ namespace QibWebchatService.Controllers
         public async Task<ActionResult> Forward([FromBody] RequestModel requestModel)
         {
             var userHeader = await GetValueFromRequest("x-garvovex-user", true);
-            var userDetails = userHeader.FQUserName();
+            var userDetails = userHeader?.FQUserName();
 
             if (userDetails == null || userDetails.Length < 2 || (string.IsNullOrEmpty(userDetails[1])))
             {
@@ -224,6 +225,7 @@ namespace QibWebchatService.Controllers
         /// - Add certificate file for QIB client
         /// </summary>
         /// <returns></returns>
+        [NonAction]
         public HttpClientHandler getHttpRequestHandler()
         {
             try
@@ -231,7 +233,7 @@ namespace QibWebchatService.Controllers
                 HttpClientHandler httpClientHandler = new HttpClientHandler();
                 httpClientHandler.AllowAutoRedirect = false;
 
-                if (File.Exists(QibCertificatePath))
+                if (System.IO.File.Exists(QibCertificatePath))
                 {
                     httpClientHandler.ClientCertificates.Add(new X509Certificate2(QibCertificatePath));
                 }
@@ -255,7 +257,7 @@ namespace QibWebchatService.Controllers
         public async Task<ActionResult> ChartCreate()
         {
             var userHeader = await GetValueFromRequest("x-garvovex-user", true);
-            var userDetails = userHeader.FQUserName();
+            var userDetails = userHeader?.FQUserName();
 
             if (userDetails == null || userDetails.Length < 2 || (string.IsNullOrEmpty(userDetails[1])))
             {
@@ -316,7 +318,7 @@ namespace QibWebchatService.Controllers
         public async Task<IActionResult> CheckStatus()
         {
             var userHeader = await GetValueFromRequest("x-garvovex-user", true);
-            var userDetails = userHeader.FQUserName();
+            var userDetails = userHeader?.FQUserName();
 
             if (userDetails == null || userDetails.Length < 2 || (string.IsNullOrEmpty(userDetails[1])))
             {
