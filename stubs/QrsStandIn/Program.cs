@@ -3,12 +3,22 @@
 //   --urls http://127.0.0.1:4242                 where it listens (paths start with /qrs)
 //   --Privileges:<user id>=Create,Read,...       security actions a user holds on every resource
 //   --ServiceClusterId=<guid>                    the cluster id (generated when not given)
+//   --Broker=http://127.0.0.1:5672               the message broker stand-in that change
+//                                                notifications are published to
+// Apps are held as sent (POST /qrs/app, PUT and DELETE /qrs/app/{id}); an app's "distributeTo"
+// (deployment names) limits the deployments its distribution rules allow, none means all. A
+// change or delete of an app is published, as {resourceId, entityChangedProperties}, on the
+// topic of each notification subscription (POST /qrs/notification/subscription) for it.
 // Every call must carry the same xrfkey in the "xrfkey" query parameter and the
 // X-Garvovex-XrfKey header, else it is refused with 403. The user is the UserId part of the
 // x-garvovex-user header ("UserDirectory=D; UserId=alice"), or the whole header.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Collections.Concurrent;
+using System.Net.Http;
+using System.Net.Http.Json;
+using System.Threading.Tasks;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
@@ -87,5 +97,80 @@ qrs.MapGet("/license", () => Results.Json(new
 }));
 
 qrs.MapGet("/servicecluster", () => Results.Json(new[] { new { id = serviceClusterId, name = "ServiceCluster" } }));
+
+// Apps, and the change notification subscriptions that publish their changes to the broker.
+var apps = new ConcurrentDictionary<Guid, JsonObject>();
+var subscriptions = new ConcurrentDictionary<string, JsonObject>();
+var broker = new HttpClient();
+
+async Task Notify(string changeType, Guid appId, IEnumerable<string> changed)
+{
+    foreach (var subscription in subscriptions.Values.Where(s =>
+        (string)s["entityTypeName"] == "App" && (string)s["filterChangeType"] == changeType))
+    {
+        var topic = Uri.EscapeDataString((string)subscription["topic"]);
+        var response = await broker.PostAsJsonAsync($"{app.Configuration["Broker"]?.TrimEnd('/')}/topics/{topic}/messages",
+            new { resourceId = appId.ToString(), entityChangedProperties = changed?.ToArray() });
+        response.EnsureSuccessStatusCode();
+    }
+}
+
+qrs.MapGet("/app/{id:guid}", (Guid id) => apps.TryGetValue(id, out var held) ? Results.Json(held) : Results.NotFound());
+
+qrs.MapPost("/app", (JsonObject body) =>
+{
+    var id = Guid.TryParse((string)body["id"], out var given) ? given : Guid.NewGuid();
+    body["id"] = id.ToString();
+    apps[id] = body;
+    return Results.Json(body, statusCode: 201);
+});
+
+qrs.MapPut("/app/{id:guid}", async (Guid id, JsonObject body) =>
+{
+    if (!apps.TryGetValue(id, out var held))
+    {
+        return Results.NotFound();
+    }
+
+    body["id"] = id.ToString();
+    var changed = body.Where(p => !JsonNode.DeepEquals(p.Value, held[p.Key])).Select(p => p.Key).ToList();
+    apps[id] = body;
+    await Notify("Update", id, changed);
+    return Results.Json(body);
+});
+
+qrs.MapDelete("/app/{id:guid}", async (Guid id) =>
+{
+    if (!apps.TryRemove(id, out _))
+    {
+        return Results.NotFound();
+    }
+
+    await Notify("Delete", id, null);
+    return Results.NoContent();
+});
+
+// Distribution rules: each deployment asked about, and whether the app may go there.
+qrs.MapPost("/distributionrule/evaluate", (JsonObject body) =>
+{
+    var appId = Guid.TryParse((string)body["appId"], out var id) ? id : Guid.Empty;
+    var allowed = apps.TryGetValue(appId, out var held) ? held["distributeTo"]?.AsArray().Select(n => (string)n).ToList() : new List<string>();
+    return Results.Json((body["deployments"]?.AsArray() ?? new JsonArray()).Select(d => new
+    {
+        appId = appId.ToString(),
+        deploymentId = (string)d["id"],
+        distribute = held != null && (allowed == null || allowed.Contains((string)d["name"]))
+    }));
+});
+
+qrs.MapPost("/notification/subscription", (JsonObject body) =>
+{
+    var id = Guid.NewGuid().ToString();
+    body["id"] = id;
+    subscriptions[id] = body;
+    return Results.Json(body, statusCode: 201);
+});
+
+qrs.MapDelete("/notification/subscription/{id}", (string id) => subscriptions.TryRemove(id, out _) ? Results.NoContent() : Results.NotFound());
 
 app.Run();
