@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+namespace AppDistributionService.Elastic.Model
+{
+    /// <summary>
+    /// An app in a deployment's engine.
+    /// </summary>
+    public class EngineApp
+    {
+        [JsonProperty("id")]
+        public string Id { get; set; }
+
+        [JsonProperty("name")]
+        public string Name { get; set; }
+    }
+}

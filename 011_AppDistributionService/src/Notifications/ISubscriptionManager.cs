@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+
+namespace AppDistributionService.Notifications
+{
+    public interface ISubscriptionManager
+    {
+        Task Subscribe();
+
+        Task Unsubscribe();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace AppDistributionService.Workflow.Interfaces
+{
+    public interface IWorkflow
+    {
+        Task Run(IWorkflowContext ctx);
+    }
+}
