@@ -43,12 +43,21 @@ namespace QustomActions64.Tests
             }
         }
 
+        /// <summary>A copy of sleep under a name of these tests' own, so no other program of that name is seen.</summary>
+        private static string WaitingProgram()
+        {
+            var program = Path.Combine(NewFolder(), "ca005sleep");
+            File.Copy("/bin/sleep", program);
+            return program;
+        }
+
         [Fact]
         public void DeferUntilProcessIsClosedOrTimeout_succeeds_once_the_program_has_closed()
         {
-            using (var process = Process.Start("sleep", "2"))
+            var program = WaitingProgram();
+            using (var process = Process.Start(program, "2"))
             {
-                Assert.Equal(ActionResult.Success, CustomActions.DeferUntilProcessIsClosedOrTimeout(Session("PROCESSNAME=sleep", "PROCESSPATH=/usr/bin/sleep", "TIMEOUTINSECONDS=20", "FORCESTOPPROCESS=0")));
+                Assert.Equal(ActionResult.Success, CustomActions.DeferUntilProcessIsClosedOrTimeout(Session("PROCESSNAME=ca005sleep", "PROCESSPATH=" + program, "TIMEOUTINSECONDS=20", "FORCESTOPPROCESS=0")));
                 Assert.True(process.HasExited);
             }
         }
@@ -56,15 +65,17 @@ namespace QustomActions64.Tests
         [Fact]
         public void DeferUntilProcessIsClosedOrTimeout_fails_when_the_program_still_runs_after_the_timeout()
         {
-            using (var process = Process.Start("sleep", "30"))
+            var program = WaitingProgram();
+            using (var process = Process.Start(program, "30"))
             {
                 try
                 {
-                    Assert.Equal(ActionResult.Failure, CustomActions.DeferUntilProcessIsClosedOrTimeout(Session("PROCESSNAME=sleep", "PROCESSPATH=/usr/bin/sleep", "TIMEOUTINSECONDS=1", "FORCESTOPPROCESS=0")));
+                    Assert.Equal(ActionResult.Failure, CustomActions.DeferUntilProcessIsClosedOrTimeout(Session("PROCESSNAME=ca005sleep", "PROCESSPATH=" + program, "TIMEOUTINSECONDS=1", "FORCESTOPPROCESS=0")));
                 }
                 finally
                 {
                     process.Kill();
+                    process.WaitForExit();
                 }
             }
         }

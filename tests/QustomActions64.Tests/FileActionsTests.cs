@@ -11,9 +11,17 @@ using static QustomActions64.Tests.Host;
 namespace QustomActions64.Tests
 {
     /// <summary>The actions that write configuration and credential files.</summary>
-    public class FileActionsTests
+    public class FileActionsTests : IDisposable
     {
         private readonly string _senseData = Path.Combine(ProgramData, "Garvovex", "Sense");
+
+        public void Dispose()
+        {
+            foreach (var file in new[] {"Host.cfg", "ServiceUserCredential.bin", "InitialServiceClusterConfiguration.xml", "ForceCreateServiceCluster"})
+            {
+                File.Delete(Path.Combine(_senseData, file));
+            }
+        }
 
         [Fact]
         public void CreateHostCfg_writes_the_host_name_in_base64()
