@@ -16,7 +16,6 @@ using Garvovex.Burn.Common;
 using Garvovex.Burn.Common.CommandLine;
 using Garvovex.Burn.Common.Config;
 using Garvovex.Burn.Common.Config.Bundle;
-using Garvovex.Burn.Common.ConfigDepricated;
 using Garvovex.Burn.Common.Constants;
 using Garvovex.Burn.Common.DataCollection;
 using Garvovex.Burn.Common.Entities;
@@ -31,7 +30,6 @@ using Garvovex.Burn.Common.Sense.DataCollection;
 using Garvovex.Burn.Common.Sense.DataCollection.AWS;
 using Garvovex.Burn.Common.Sense.Helpers;
 using Garvovex.Burn.Common.Sense.Interfaces;
-using Garvovex.Burn.Common.Sense.Properties;
 using Garvovex.Burn.Common.Services;
 using Garvovex.Burn.Localization;
 using Garvovex.Burn.App.Common;
@@ -40,7 +38,6 @@ using Garvovex.Burn.UI.Common;
 using Garvovex.Burn.UI.Common.Logic;
 using Garvovex.Burn.UI.Common.ViewModels;
 using Garvovex.Burn.UI.Sense;
-using Garvovex.Burn.UI.Sense.ViewModels;
 using Garvovex.Burn.UI.Workflow;
 using Garvovex.Burn.WF.Common;
 using Garvovex.Burn.WF.Common.Workflows;
@@ -503,7 +500,7 @@ namespace Garvovex.Burn.App.Sense
 				// Given that Burn supports the user launching the patch again and restarting the installation - we must be able to explain why the installation failed if that 2nd launch doesn't have a config file.
 				if (ProductConfiguration.ResumeType == ResumeType.Suspend && MsisInstalled > 0)
 				{
-					existingRepositoryConfigFileMsg = SensePrerequisiteValidator.ValidateRepositoryExeConfigExists(installPath, MessageTypeEnum.Error);
+					existingRepositoryConfigFileMsg = SensePrerequisiteValidator.ValidateRepositoryExeConfigExists(installPath, MessageTypeEnum.ERROR);
 				}
 			}
 
@@ -578,7 +575,7 @@ namespace Garvovex.Burn.App.Sense
 			var msiPrerequisiteValidationMessages = SensePrerequisiteValidator.ValidateMsiExecute();
 
 			var installPath = FlowTools.MsiManager.GetInstalldir("{800C8F7D-AEFE-4066-A5C5-5FA0FA64FC59}");
-			var existingRepositoryConfigFileMsg = SensePrerequisiteValidator.ValidateRepositoryExeConfigExists(installPath, MessageTypeEnum.Error);
+			var existingRepositoryConfigFileMsg = SensePrerequisiteValidator.ValidateRepositoryExeConfigExists(installPath, MessageTypeEnum.ERROR);
 
 			existingRepositoryConfigFileMsg.ForEach(x => FlowTools.BurnLogger.AppendToLog("PREREQUISITE CHECK: " + x.Message));
 
@@ -597,7 +594,7 @@ namespace Garvovex.Burn.App.Sense
 		{
 			// The first message with a non-success exit code decides the process exit code. If no
 			// message carries one, the run falls back to GeneralFailure.
-			var exitValidation = validationMessages.FirstOrDefault(x => x.ExitCode != ExitCodes.Success);
+			var exitValidation = validationMessages.FirstOrDefault(x => x.ExitCode != ExitCodes.SUCCESS);
 			var exitCode = ExitCodes.GeneralFailure;
 			if (exitValidation != null)
 			{

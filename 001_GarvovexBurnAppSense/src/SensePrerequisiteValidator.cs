@@ -629,7 +629,7 @@ namespace Garvovex.Burn.App.Sense
 			// Any result other than SUCCESS counts as a failure.
 			var connectionTestResult = _flowTools.ConnectionTester.TestReachability(connectionStringEntity.DbHost, connectionStringEntity.DbPort,
 			                                                                        connectionStringEntity.DbUserName, connectionStringEntity.DbUserPassword.CreateSecureString(), dbName);
-			if (connectionTestResult.ConnectionTestResult != ConnectionTestResultEnum.SUCCESS)
+			if (connectionTestResult.ConnectionTestResult != ConnectionTestResultEnum.SUCCESSFUL_CONNECTION)
 			{
 				onUnsuccessful(new ValidationMessageEntity
 				               {

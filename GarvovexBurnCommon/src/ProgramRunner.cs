@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Diagnostics;
+using Garvovex.Burn.Common.Entities;
 using Garvovex.Burn.Common.Interfaces;
 
 namespace Garvovex.Burn.Common
@@ -45,6 +46,14 @@ namespace Garvovex.Burn.Common
                 process.WaitForExit();
                 return process.ExitCode;
             }
+        }
+
+        /// <summary>As above, returning the exit code with the lines written.</summary>
+        public ProgramRunResult RunCommandsUsingProgram(string program, string arguments, List<string> stdinCommands, IDictionary<string, string> environmentVariables)
+        {
+            var result = new ProgramRunResult { StdOutput = new List<string>(), StdError = new List<string>() };
+            result.ExitCode = RunCommandsUsingProgram(program, arguments, stdinCommands, result.StdOutput, result.StdError, environmentVariables);
+            return result;
         }
     }
 }

@@ -2,5 +2,6 @@ namespace Garvovex.Burn.Common.Config
 {
     public class LicenseAgreementUIConfiguration : BaseViewConfiguration
     {
+        public string LicenseAgreementPath { get; set; }
     }
 }

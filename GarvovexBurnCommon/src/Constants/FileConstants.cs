@@ -25,5 +25,13 @@ namespace Garvovex.Burn.Common.Constants
         public const string PROGRAM_DATA_LOG_FOLDER = @"\Garvovex\Sense\Log";
         public const string RELATIVE_POSTGRE_BIN_SUBDIR = @"Repository\PostgreSQL\9.6\bin";
         public const string INSTALLER_ID_FILE_NAME = @"\InstallerId.txt";
+        public const string LICENSE_AGREEMENT_FILENAME = @"\License.rtf";
+        public const string EXTENSION_BUNDLE_LICENSE_AGREEMENT_FILENAME = @"\ExtensionBundleLicense.rtf";
+        public const string BOOTSTRAPPER_APP_DATA_FILENAME = "BootstrapperApplicationData.xml";
+        public const string REPOSITORY_EXE_CONFIG_SUBPATH = @"Repository\Repository.exe.config";
+        public const string POWERSHELL_FILE_PATH = @"C:\Windows\System32\WindowsPowerShell\v1.0\powershell.exe";
+        public const string HOST_CONFIG_FILE_NAME = @"\Host.cfg";
+        public const string CONFIGURATION_FILE_NAME = @"\BootstrapperConfiguration.xml";
+        public const string HOST_CFG_FILE_NAME = @"\host.cfg";
     }
 }

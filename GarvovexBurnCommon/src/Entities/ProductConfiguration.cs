@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Garvovex.Burn.Common.Enums;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 
@@ -16,5 +17,12 @@ namespace Garvovex.Burn.Common.Entities
         public bool IsPatch { get; set; }
         public LaunchAction PendingLaunchAction { get; set; }
         public Display Display { get; set; }
+
+        public ResumeType ResumeType { get; set; }
+        public RelatedOperation MsiUpgradeType { get; set; }
+        public string DocumentationUrl { get; set; }
+        public string UniqueAppGuid { get; set; }
+        public List<TargetMsiEntity> TargetMsiEntities { get; set; }
+        public Dictionary<string, RelatedOperation> MsiRelatedOperations { get; set; }
     }
 }

@@ -7,6 +7,7 @@ namespace Garvovex.Burn.Common.Enums
     {
         SUCCESSFUL_CONNECTION,
         DATABASE_DOES_NOT_EXIST,
-        PortInvalid
+        PortInvalid,
+        CONNECTION_FAILED
     }
 }

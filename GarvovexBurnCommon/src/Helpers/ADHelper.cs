@@ -1,5 +1,6 @@
 using System;
 using System.DirectoryServices.AccountManagement;
+using System.Threading.Tasks;
 
 namespace Garvovex.Burn.Common.Helpers
 {
@@ -22,6 +23,21 @@ namespace Garvovex.Burn.Common.Helpers
                 throw new ArgumentException($"The account {user} was not found.");
             }
             return principal;
+        }
+
+        /// <summary>
+        /// Starts looking up the machine's Administrators group in the background, so that the
+        /// first membership check of the run does not wait for the directory.
+        /// </summary>
+        public void PreFetchAdministratorsGroup()
+        {
+            Task.Run(() =>
+            {
+                using (var context = new PrincipalContext(ContextType.Machine))
+                {
+                    GroupPrincipal.FindByIdentity(context, IdentityType.Sid, "S-1-5-32-544")?.Dispose();
+                }
+            });
         }
     }
 }

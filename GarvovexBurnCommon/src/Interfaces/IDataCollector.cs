@@ -7,7 +7,7 @@ namespace Garvovex.Burn.Common.Interfaces
     /// </summary>
     public interface IDataCollector
     {
-        void RegisterPropertyValue(string name, string value, bool overwrite);
+        void RegisterPropertyValue(string name, string value, bool overwrite = false);
         IDictionary<string, string> PropertyValues { get; }
     }
 }

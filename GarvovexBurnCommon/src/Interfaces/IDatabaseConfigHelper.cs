@@ -7,5 +7,6 @@ namespace Garvovex.Burn.Common.Interfaces
     {
         bool DatabaseListensOn(string postgresDataDir, string hostName);
         bool DatabaseAcceptsConnectionsFrom(string postgresDataDir, string address);
+        bool DatabaseEncryptionMethod(string pgHbaConfFilePath, string encryptionMethod);
     }
 }

@@ -12,5 +12,10 @@ namespace Garvovex.Burn.Common.Interfaces
         bool FileExists(string path);
         bool FolderExists(DirectoryInfo directory);
         string ReadTextFromFile(string path);
+        bool IsDirectoryEmpty(string path);
+        string GetPathRoot(string path);
+        long GetAvailableFreeDiskSpace(string drive);
+        long GetFolderSize(string path);
+        long GetFileSize(string path);
     }
 }

@@ -6,5 +6,8 @@ namespace Garvovex.Burn.Common.Interfaces
     public interface ISystemPropertyRetriever
     {
         DiskProperties GetDiskProperties(string drive);
+        SystemProperties GetSystemProperties();
+        MemoryProperties GetMemoryProperties();
+        ProcessorProperties GetProcessorProperties();
     }
 }

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using Garvovex.Burn.Common.Interfaces;
 
 namespace Garvovex.Burn.Common.Managers
@@ -61,6 +62,32 @@ namespace Garvovex.Burn.Common.Managers
         public string ReadTextFromFile(string path)
         {
             return File.ReadAllText(path);
+        }
+
+        public bool IsDirectoryEmpty(string path)
+        {
+            return !Directory.EnumerateFileSystemEntries(path).Any();
+        }
+
+        public string GetPathRoot(string path)
+        {
+            return Path.GetPathRoot(path);
+        }
+
+        public long GetAvailableFreeDiskSpace(string drive)
+        {
+            return new DriveInfo(drive).AvailableFreeSpace;
+        }
+
+        /// <summary>The size of all files under the folder; 0 when it does not exist.</summary>
+        public long GetFolderSize(string path)
+        {
+            return Directory.Exists(path) ? new DirectoryInfo(path).EnumerateFiles("*", SearchOption.AllDirectories).Sum(x => x.Length) : 0L;
+        }
+
+        public long GetFileSize(string path)
+        {
+            return new FileInfo(path).Length;
         }
     }
 }

@@ -4,6 +4,8 @@ using System.Diagnostics;
 using System.DirectoryServices.AccountManagement;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
 using System.Security.Principal;
 using System.ServiceProcess;
 using Garvovex.Burn.Common.Helpers;
@@ -193,5 +195,50 @@ namespace Garvovex.Burn.Common.Managers
                 return false;
             }
         }
-}
+
+        /// <summary>The registry value under a full key name such as HKEY_LOCAL_MACHINE\...; the default when the key or value is missing.</summary>
+        public T GetRegistryKey<T>(string keyName, string valueName, T defaultValue)
+        {
+            var value = Registry.GetValue(keyName, valueName, defaultValue);
+            return value == null ? defaultValue : (T)value;
+        }
+
+        public bool IsProcessRunning(string processName)
+        {
+            return Process.GetProcessesByName(processName).Any();
+        }
+
+        public Version GetOsVersion()
+        {
+            return Environment.OSVersion.Version;
+        }
+
+        public string GetOsName()
+        {
+            return GetRegistryKey<string>(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows NT\CurrentVersion", "ProductName", null) ?? Environment.OSVersion.VersionString;
+        }
+
+        /// <summary>Windows records the edition as InstallationType "Server" (or "Server Core").</summary>
+        public bool IsWindowsServerOS()
+        {
+            var installationType = GetRegistryKey<string>(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows NT\CurrentVersion", "InstallationType", string.Empty);
+            return installationType.StartsWith("Server", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>The file of the running process (the bundle the Burn engine runs).</summary>
+        public string GetExecutingFilePath()
+        {
+            return Process.GetCurrentProcess().MainModule.FileName;
+        }
+
+        public IEnumerable<IPEndPoint> GetActiveListeners()
+        {
+            return IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners();
+        }
+
+        public string GetExecutingUser()
+        {
+            return Environment.UserName;
+        }
+    }
 }

@@ -1,4 +1,5 @@
 using Garvovex.Burn.Common.Config;
+using Garvovex.Burn.Common.Enums;
 
 namespace Garvovex.Burn.Common.Messaging
 {
@@ -8,5 +9,7 @@ namespace Garvovex.Burn.Common.Messaging
     public class InputMessage
     {
         public IViewConfiguration Config { get; set; }
+
+        public ButtonEnum Action { get; set; }
     }
 }

@@ -14,6 +14,10 @@ namespace Garvovex.Burn.Common.Sense.ConfigDepricated
         public string ProgressType { get; set; }
         public bool IsPatch { get; set; }
         public IResourceHandler ResourceHandler { get; set; }
-        public ProductConfiguration ProductConfiguration { get; set; }
+
+        public SenseInstallSummaryUIConfiguration SenseInstallSummaryUiConfiguration { get; set; } = new SenseInstallSummaryUIConfiguration();
+        public GeneralErrorUIConfiguration GeneralErrorUiConfiguration { get; set; } = new GeneralErrorUIConfiguration();
+        public bool CertificateDeletionFailure { get; set; }
+        public bool DataFileDeletionFailure { get; set; }
     }
 }

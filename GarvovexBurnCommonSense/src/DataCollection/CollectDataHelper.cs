@@ -16,6 +16,11 @@ namespace Garvovex.Burn.Common.Sense.DataCollection
         private readonly IDataClientFactory _dataClientFactory;
         private readonly Action<string> _log;
 
+        public CollectDataHelper(FlowTools flowTools, Action<string> log)
+            : this(flowTools.AsyncFetchHelper, flowTools.DataCollector, flowTools.DataClientFactory, log)
+        {
+        }
+
         public CollectDataHelper(IAsyncFetchHelper asyncFetchHelper, IDataCollector dataCollector, IDataClientFactory dataClientFactory, Action<string> log)
         {
             _asyncFetchHelper = asyncFetchHelper;

@@ -8,6 +8,8 @@ namespace Garvovex.Burn.Common.Config.Bundle
     /// </summary>
     public class BaseCommandLineArguments
     {
+        public string InstallDir { get; set; }
+
         public virtual List<string> GetFeaturesToAdd()
         {
             return new List<string>();

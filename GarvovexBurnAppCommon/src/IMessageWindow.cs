@@ -1,0 +1,7 @@
+namespace Garvovex.Burn.App.Common
+{
+    public interface IMessageWindow
+    {
+        void ShowMessage(string message);
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace Garvovex.Burn.Common.CommandLine
+{
+    public class CommandValidationFailedException : Exception
+    {
+        public CommandValidationFailedException(string validatorName, ICommandEntity commandEntity, string message) : base(message)
+        {
+            ValidatorName = validatorName;
+            CommandEntity = commandEntity;
+        }
+
+        public string ValidatorName { get; }
+
+        public ICommandEntity CommandEntity { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garvovex.Burn.Common.Config
+{
+    /// <summary>
+    /// The pages shown when the installer fails.
+    /// </summary>
+    public class GeneralErrorUIConfiguration : BaseViewConfiguration
+    {
+        public InstallFailureUIConfiguration InstallFailureUiConfiguration { get; set; } = new InstallFailureUIConfiguration();
+    }
+}

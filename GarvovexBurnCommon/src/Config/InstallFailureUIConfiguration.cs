@@ -1,0 +1,7 @@
+namespace Garvovex.Burn.Common.Config
+{
+    public class InstallFailureUIConfiguration : BaseViewConfiguration
+    {
+        public bool CollectData { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using Garvovex.Burn.Common.Interfaces;
+
+namespace Garvovex.Burn.Common.DataCollection
+{
+    /// <summary>
+    /// Would create the client of the maker's usage-data queue for the fetched credential. That
+    /// service is not part of this program and is not rebuilt: no client is created, and
+    /// CollectDataHelper logs the refusal.
+    /// </summary>
+    public class DataClientFactory : IDataClientFactory
+    {
+        private readonly IBurnLogger _logger;
+
+        public DataClientFactory(IBurnLogger logger)
+        {
+            _logger = logger;
+        }
+
+        public IDataClient CreateDataClient(IFetchable credential)
+        {
+            throw new NotSupportedException("The usage-data queue is not available here.");
+        }
+    }
+}

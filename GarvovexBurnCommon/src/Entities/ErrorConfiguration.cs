@@ -1,0 +1,24 @@
+using Garvovex.Burn.Common.Enums;
+
+namespace Garvovex.Burn.Common.Entities
+{
+    /// <summary>
+    /// An error found before any package runs; the bootstrapper application shows it and quits
+    /// with ExitCode.
+    /// </summary>
+    public class ErrorConfiguration
+    {
+        public ErrorConfiguration(string message, BootstrapperApplicationErrorTypes errorType, ExitCodes exitCode)
+        {
+            Message = message;
+            ErrorType = errorType;
+            ExitCode = exitCode;
+        }
+
+        public string Message { get; }
+
+        public BootstrapperApplicationErrorTypes ErrorType { get; }
+
+        public ExitCodes ExitCode { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Garvovex.Burn.Common.Enums
+{
+    /// <summary>
+    /// Why the bootstrapper application refuses to go on.
+    /// </summary>
+    public enum BootstrapperApplicationErrorTypes
+    {
+        SelfServiceBlocked,
+        RimNodeDisallowed,
+        ConfigurationUi
+    }
+}

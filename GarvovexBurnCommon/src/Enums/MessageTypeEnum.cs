@@ -1,0 +1,10 @@
+namespace Garvovex.Burn.Common.Enums
+{
+    public enum MessageTypeEnum
+    {
+        INFO,
+        WARNING,
+        ERROR,
+        ErrorWithStop
+    }
+}
