@@ -79,7 +79,8 @@ namespace HybridDeploymentService
 				// response body has begun.
 				context.Response.OnStarting(() =>
 				{
-                context.Response.Headers.Add("Cache-Control", "no-cache, max-age=0");
+                // Set, not added: Swashbuckle 10's UI sets its own Cache-Control first.
+                context.Response.Headers["Cache-Control"] = "no-cache, max-age=0";
                 return Task.CompletedTask;
 				});
                 await nextMiddleware.Invoke();

@@ -28,12 +28,14 @@ namespace HybridDeploymentService.Tests
         }
 
         [Fact]
-        public async Task SwaggerJson_DescribesTheDeploymentsApi()
+        public async Task Swagger_DescribesTheDeploymentsApi_AndServesItsUi()
         {
             var json = await _fixture.Client.GetStringAsync("/swagger/v1/swagger.json");
+            var ui = await _fixture.Client.GetAsync("/swagger/index.html");
 
             Assert.Contains("Hybrid Deployment Service API", json);
             Assert.Contains("/Deployments/{id}/token", json);
+            Assert.Equal(HttpStatusCode.OK, ui.StatusCode);
         }
 
         [Fact]

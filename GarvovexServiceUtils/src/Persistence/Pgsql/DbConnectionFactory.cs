@@ -1,6 +1,7 @@
 namespace Garvovex.ServiceUtils.Persistence.Pgsql
 {
     using System.Threading;
+    using System.Threading.Tasks;
     using Garvovex.ServiceUtils.Security.Cryptography;
     using Garvovex.ServiceUtils.Services;
     using Microsoft.Extensions.Logging;
@@ -10,7 +11,7 @@ namespace Garvovex.ServiceUtils.Persistence.Pgsql
     /// Builds database connections from <see cref="PostgresConfiguration"/>; the password is
     /// decrypted with <see cref="Cipher"/> when one is set.
     /// </summary>
-    public class DbConnectionFactory
+    public class DbConnectionFactory : IDbConnectionFactory
     {
         private readonly ILogger _logger;
 
@@ -45,6 +46,19 @@ namespace Garvovex.ServiceUtils.Persistence.Pgsql
             };
             _logger.LogDebug("Connecting to database {database} on {host}:{port}", builder.Database, builder.Host, builder.Port);
             return new NpgsqlConnection(builder.ConnectionString);
+        }
+
+        /// <inheritdoc />
+        public async Task<NpgsqlConnection> ConnectAsync(PostgresConfiguration configuration, CancellationToken cancellationToken, MachineKeyDataCipher cipher)
+        {
+            var connection = Create(configuration, cancellationToken);
+            if (cipher != null)
+            {
+                connection.ConnectionString = new NpgsqlConnectionStringBuilder(connection.ConnectionString) { Password = cipher.Decrypt(configuration.Password) }.ConnectionString;
+            }
+
+            await connection.OpenAsync(cancellationToken);
+            return connection;
         }
     }
 }
