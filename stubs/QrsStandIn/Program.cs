@@ -5,6 +5,8 @@
 //   --ServiceClusterId=<guid>                    the cluster id (generated when not given)
 //   --Broker=http://127.0.0.1:5672               the message broker stand-in that change
 //                                                notifications are published to
+//   --DataConnections:<user id>=<guid>,<guid>    the data connections a user may use
+// The one server node it answers is the central node of that cluster.
 // Apps are held as sent (POST /qrs/app, PUT and DELETE /qrs/app/{id}); an app's "distributeTo"
 // (deployment names) limits the deployments its distribution rules allow, none means all. A
 // change or delete of an app is published, as {resourceId, entityChangedProperties}, on the
@@ -97,6 +99,13 @@ qrs.MapGet("/license", () => Results.Json(new
 }));
 
 qrs.MapGet("/servicecluster", () => Results.Json(new[] { new { id = serviceClusterId, name = "ServiceCluster" } }));
+
+qrs.MapGet("/servernodeconfiguration/full", () => Results.Json(new[] { new { id = Guid.Empty, isCentral = true, serviceCluster = new { id = serviceClusterId } } }));
+
+qrs.MapGet("/dataconnection", (HttpRequest request) => Results.Json(
+    (app.Configuration[$"DataConnections:{UserOf(request)}"] ?? string.Empty)
+        .Split(',', StringSplitOptions.TrimEntries | StringSplitOptions.RemoveEmptyEntries)
+        .Select(id => new { id })));
 
 // Apps, and the change notification subscriptions that publish their changes to the broker.
 var apps = new ConcurrentDictionary<Guid, JsonObject>();

@@ -41,22 +41,22 @@ namespace QdcCatalogService.DataAccess
 
         public async Task<T> GetById(Guid id)
         {
-            return await Task.Run(() => Query.FirstOrDefault(x => x.Id == id));
+            return await Query.FirstOrDefaultAsync(x => x.Id == id);
         }
 
         public async Task<IEnumerable<T>> GetAllRaw()
         {
-            return await Task.Run(() => Query.ToList());
+            return await Query.ToListAsync();
         }
 
         public async Task<IEnumerable<T>> GetAll(int? top = null, int? skip = null)
         {
-            return await Task.Run(() => Query.OrderBy(a => a.ModifiedDate).Skip(skip ?? 0).Take(top ?? int.MaxValue).ToList());
+            return await Query.OrderBy(a => a.ModifiedDate).Skip(skip ?? 0).Take(top ?? int.MaxValue).ToListAsync();
         }
 
         public async Task<IEnumerable<T>> GetWhere(Expression<Func<T, bool>> expression, int? top = null, int? skip = null)
         {
-            return await Task.Run(() => Query.Where(expression).OrderBy(a => a.Id).Skip(skip ?? 0).Take(top ?? int.MaxValue).ToList());
+            return await Query.Where(expression).OrderBy(a => a.Id).Skip(skip ?? 0).Take(top ?? int.MaxValue).ToListAsync();
         }
     }
 }

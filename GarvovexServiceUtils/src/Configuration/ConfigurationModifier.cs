@@ -1,4 +1,4 @@
-namespace QibWebchatService
+namespace Garvovex.ServiceUtils.Configuration
 {
     using System;
     using System.Collections.Generic;

@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 
-namespace QibWebchatService
+namespace Garvovex.ServiceUtils.Configuration
 {
     public interface IConfigurationModifier
     {

@@ -1,0 +1,7 @@
+namespace QdcCatalogService.DataAccess
+{
+    public interface ISessionProvider
+    {
+        IUnitOfWork CreateUnitOfWork();
+    }
+}

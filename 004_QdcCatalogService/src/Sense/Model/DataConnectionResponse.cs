@@ -1,0 +1,11 @@
+using System;
+
+namespace QdcCatalogService.Sense.Model
+{
+    public class DataConnectionResponse
+    {
+        public Guid Id { get; set; }
+
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace QdcCatalogService.Sense.Model
+{
+    public class ServiceClusterResponse
+    {
+        public Guid Id { get; set; }
+    }
+}
