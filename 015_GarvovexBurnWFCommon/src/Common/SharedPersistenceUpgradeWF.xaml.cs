@@ -1,16 +1,7 @@
 using System.Activities;
 using System.Security;
-using Garvovex.Burn.WF.Common.Activities;
-using Garvovex.Burn.WF.Common.Activities.Progress;
-using Garvovex.Burn.Common.Log;
-using Garvovex.Burn.WF.Common.Internal;
 using System.Activities.XamlIntegration;
-using Garvovex.Burn.Common.Sense.Config.Hybrid;
-using Garvovex.Burn.Common.Sense.Installer;
-using Garvovex.Burn.Common.Util;
 using Garvovex.Burn.Common;
-using Garvovex.Burn.Common.Sense.Config.Edge;
-using Garvovex.Burn.Common.Sense.Wf;
 using Garvovex.Burn.Common.Sense;
 using Garvovex.Burn.Common.Sense.Config;
 using Garvovex.Burn.Common.Sense.Config.SharedPersistence;

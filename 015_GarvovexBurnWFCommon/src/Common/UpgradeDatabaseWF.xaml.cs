@@ -4,10 +4,8 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Garvovex.Burn.Common.Entities;
 using Garvovex.Burn.Common;
-using Garvovex.Burn.Common.Util;
 using System.Collections.Concurrent;
 using Garvovex.Burn.Common.Sense.Constants;
-using Garvovex.Burn.Common.Sense.Enums;
 
 namespace Garvovex.Burn.WF.Common.Common
 {

@@ -13,7 +13,6 @@ namespace Garvovex.Burn.WF.Common.Common {
     using Garvovex.Burn.Common.Enums;
     using Garvovex.Burn.Common.Messaging;
     using Garvovex.Burn.Common.Sense.Constants;
-    using Garvovex.Burn.WF.Common.Extensions;
     
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -80,7 +79,7 @@ namespace Garvovex.Burn.WF.Common.Common {
             System.Xaml.XamlReader reader = null;
             System.Xaml.XamlObjectWriter writer = null;
             try {
-                System.Xaml.XamlSchemaContext schemaContext = Garvovex.Burn.WF.Common.Common.XamlStaticHelperNamespace._XamlStaticHelper.SchemaContext;
+                System.Xaml.XamlSchemaContext schemaContext = global::XamlStaticHelperNamespace._XamlStaticHelper.SchemaContext;
                 xamlReader = System.Xml.XmlReader.Create(s);
                 System.Xaml.XamlXmlReaderSettings readerSettings = new System.Xaml.XamlXmlReaderSettings();
                 readerSettings.LocalAssembly = System.Reflection.Assembly.GetExecutingAssembly();

@@ -94,7 +94,7 @@ namespace Garvovex.Burn.WF.Common.Dialog {
             global::System.Xaml.XamlReader xamlReader = null;
             global::System.Xaml.XamlObjectWriter xamlWriter = null;
             try {
-                global::System.Xaml.XamlSchemaContext xamlSchemaContext = global::Garvovex.Burn.WF.Common.Dialog.XamlStaticHelperNamespace._XamlStaticHelper.SchemaContext;
+                global::System.Xaml.XamlSchemaContext xamlSchemaContext = global::XamlStaticHelperNamespace._XamlStaticHelper.SchemaContext;
                 xmlReader = global::System.Xml.XmlReader.Create(s);
                 global::System.Xaml.XamlXmlReaderSettings xamlSettings = new global::System.Xaml.XamlXmlReaderSettings();
                 xamlSettings.LocalAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();

@@ -12,7 +12,6 @@ using System.Runtime.InteropServices;
 using Garvovex.Burn.Common.Config;
 using Garvovex.Burn.Common.Messaging;
 using Garvovex.Burn.Common.Sense.Constants;
-using Garvovex.Burn.Common.Sense.Core;
 using Garvovex.Burn.Common.Enums;
 
 

@@ -531,7 +531,7 @@ namespace Garvovex.Burn.WF.Common.Dialog {
                 }
             }
             if (((isReference == false) 
-                        && (expressionText == "Configuration.ValidationMessageEntities.Any(x => x.MessageType == Burn.Common.Enums.MessageTypeEnum.Error) ? Burn.Common.Enums.VisibilityEnum.Disabled : Burn.Common.Enums.VisibilityEnum.Visible")))
+                        && (expressionText == "Configuration.ValidationMessageEntities.Any(x => x.MessageType == Burn.Common.Enums.MessageTypeEnum.ERROR) ? Burn.Common.Enums.VisibilityEnum.Disabled : Burn.Common.Enums.VisibilityEnum.Visible")))
             {
                 if (InvalidCertificateUIWF.InvalidCertificateUIWF_TypedDataContext1_ForReadOnly.Validate(locations, true, 0))
                 {
@@ -1247,7 +1247,7 @@ namespace Garvovex.Burn.WF.Common.Dialog {
                                                 typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0]),
                                                 typeof(System.Func<,>).MakeGenericType(m.GetGenericArguments()[0], typeof(bool))})))))).MakeGenericMethod(typeof(Garvovex.Burn.Common.Entities.ValidationMessageEntity)), System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Constant(this, typeof(InvalidCertificateUIWF.InvalidCertificateUIWF_TypedDataContext1_ForReadOnly)), typeof(InvalidCertificateUIWF.InvalidCertificateUIWF_TypedDataContext1_ForReadOnly).GetMethod("get_Configuration", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance) 
                                     | System.Reflection.BindingFlags.FlattenHierarchy), null, new System.Type[0], null)), typeof(Garvovex.Burn.Common.Config.InvalidCertificateUIConfiguration).GetMethod("get_ValidationMessageEntities", ((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) 
-                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null)), ((System.Linq.Expressions.Expression<System.Func<Garvovex.Burn.Common.Entities.ValidationMessageEntity, bool>>)(x => (x.MessageType == Garvovex.Burn.Common.Enums.MessageTypeEnum.Error)))), System.Linq.Expressions.Expression.Constant(Garvovex.Burn.Common.Enums.VisibilityEnum.Disabled, typeof(Garvovex.Burn.Common.Enums.VisibilityEnum)), System.Linq.Expressions.Expression.Constant(Garvovex.Burn.Common.Enums.VisibilityEnum.Visible, typeof(Garvovex.Burn.Common.Enums.VisibilityEnum))));
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null)), ((System.Linq.Expressions.Expression<System.Func<Garvovex.Burn.Common.Entities.ValidationMessageEntity, bool>>)(x => (x.MessageType == Garvovex.Burn.Common.Enums.MessageTypeEnum.ERROR)))), System.Linq.Expressions.Expression.Constant(Garvovex.Burn.Common.Enums.VisibilityEnum.Disabled, typeof(Garvovex.Burn.Common.Enums.VisibilityEnum)), System.Linq.Expressions.Expression.Constant(Garvovex.Burn.Common.Enums.VisibilityEnum.Visible, typeof(Garvovex.Burn.Common.Enums.VisibilityEnum))));
                 return RewriteExpressionTree(expressionTree);
             }
             
@@ -1256,7 +1256,7 @@ namespace Garvovex.Burn.WF.Common.Dialog {
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
             public Garvovex.Burn.Common.Enums.VisibilityEnum __Expr10Get() {
-                return System.Linq.Enumerable.Any<Garvovex.Burn.Common.Entities.ValidationMessageEntity>(this.Configuration.ValidationMessageEntities, (x => (x.MessageType == Garvovex.Burn.Common.Enums.MessageTypeEnum.Error))) ? Garvovex.Burn.Common.Enums.VisibilityEnum.Disabled : Garvovex.Burn.Common.Enums.VisibilityEnum.Visible;
+                return System.Linq.Enumerable.Any<Garvovex.Burn.Common.Entities.ValidationMessageEntity>(this.Configuration.ValidationMessageEntities, (x => (x.MessageType == Garvovex.Burn.Common.Enums.MessageTypeEnum.ERROR))) ? Garvovex.Burn.Common.Enums.VisibilityEnum.Disabled : Garvovex.Burn.Common.Enums.VisibilityEnum.Visible;
             }
             
             /// <summary>

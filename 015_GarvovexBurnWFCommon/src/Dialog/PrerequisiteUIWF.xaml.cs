@@ -470,7 +470,7 @@ namespace Garvovex.Burn.WF.Common.Dialog
                 return true;
             }
             if (((isReference == false) 
-                        && ((expressionText == "Configuration.ValidationMessageEntities.Any(x => x.MessageType == Burn.Common.Enums.MessageTypeEnum.Error) ? Burn.Common.Enums.VisibilityEnum.Disabled : Burn.Common.Enums.VisibilityEnum.Visible") 
+                        && ((expressionText == "Configuration.ValidationMessageEntities.Any(x => x.MessageType == Burn.Common.Enums.MessageTypeEnum.ERROR) ? Burn.Common.Enums.VisibilityEnum.Disabled : Burn.Common.Enums.VisibilityEnum.Visible") 
                         && PrerequisiteUIWF_TypedDataContext1_ForReadOnly.Validate(locations, true, 0))))
             {
                 expressionId = 10;
@@ -1234,7 +1234,7 @@ namespace Garvovex.Burn.WF.Common.Dialog
             [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]
             internal System.Linq.Expressions.Expression __Expr10GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<Garvovex.Burn.Common.Enums.VisibilityEnum>> exprTree = () => this.Configuration.ValidationMessageEntities.Any(x => x.MessageType == Garvovex.Burn.Common.Enums.MessageTypeEnum.Error) ? Garvovex.Burn.Common.Enums.VisibilityEnum.Disabled : Garvovex.Burn.Common.Enums.VisibilityEnum.Visible;
+                System.Linq.Expressions.Expression<System.Func<Garvovex.Burn.Common.Enums.VisibilityEnum>> exprTree = () => this.Configuration.ValidationMessageEntities.Any(x => x.MessageType == Garvovex.Burn.Common.Enums.MessageTypeEnum.ERROR) ? Garvovex.Burn.Common.Enums.VisibilityEnum.Disabled : Garvovex.Burn.Common.Enums.VisibilityEnum.Visible;
                 return this.RewriteExpressionTree(exprTree);
             }
             
@@ -1243,7 +1243,7 @@ namespace Garvovex.Burn.WF.Common.Dialog
             [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]
             public Garvovex.Burn.Common.Enums.VisibilityEnum __Expr10Get()
             {
-                if ((this.Configuration.ValidationMessageEntities.Any(p => (p.MessageType == Garvovex.Burn.Common.Enums.MessageTypeEnum.Error)) == false))
+                if ((this.Configuration.ValidationMessageEntities.Any(p => (p.MessageType == Garvovex.Burn.Common.Enums.MessageTypeEnum.ERROR)) == false))
                 {
                     return Garvovex.Burn.Common.Enums.VisibilityEnum.Visible;
                 }

@@ -5,9 +5,7 @@ using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 
 using Garvovex.Burn.Common;
 using Garvovex.Burn.Common.Config;
-using Garvovex.Burn.Common.Logger;
 using System.Activities;
-using Garvovex.Burn.Common.Ext;
 using Garvovex.Burn.Common.Sense;
 
 

@@ -2,7 +2,6 @@ using System.Activities;
 using System.Runtime.InteropServices;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using Garvovex.Burn.Common.Config;
-using Garvovex.Burn.Common.Utils;
 
 namespace Garvovex.Burn.WF.Common.Run
 {

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using Garvovex.Burn.Common.Config;
 using Garvovex.Burn.Common.Sense.Config.SharedPersistence;
-using Garvovex.Burn.Common.Utils;
 
 namespace Garvovex.Burn.WF.Common.Run
 {

@@ -1,3 +1,4 @@
+using Garvovex.Burn.Common.Entities;
 namespace Garvovex.Burn.Common.Config
 {
     /// <summary>
@@ -6,5 +7,7 @@ namespace Garvovex.Burn.Common.Config
     public class BaseViewConfiguration : IViewConfiguration
     {
         public ButtonConfiguration ButtonConfiguration { get; set; }
+        public ProductConfiguration ProductConfiguration { get; set; }
+        public ExistingSetupEntity ExistingSetup { get; set; }
     }
 }

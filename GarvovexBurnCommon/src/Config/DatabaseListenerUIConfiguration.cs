@@ -9,5 +9,9 @@ namespace Garvovex.Burn.Common.Config
         public string ListenAddresses { get; set; }
         public string IpRange { get; set; }
         public string MaxConnections { get; set; }
+        public string Hostname { get; set; }
+        public string ListenAddressesValidationMessage { get; set; }
+        public string IpRangeValidationMessage { get; set; }
+        public string MaxConnectionsValidationMessage { get; set; }
     }
 }

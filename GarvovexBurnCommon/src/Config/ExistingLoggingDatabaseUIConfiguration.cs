@@ -1,3 +1,4 @@
+using Garvovex.Burn.Common.Enums;
 using System.Security;
 
 namespace Garvovex.Burn.Common.Config
@@ -11,5 +12,9 @@ namespace Garvovex.Burn.Common.Config
         public string LoggingDbPort { get; set; }
         public SecureString QLogsReaderPassword { get; set; }
         public SecureString QLogsWriterPassword { get; set; }
+        public ConnectionTestResultEnum WriterConnectionTestResult { get; set; }
+        public ConnectionTestResultEnum ReaderConnectionTestResult { get; set; }
+        public string WriterPasswordValidationMessage { get; set; }
+        public string ReaderPasswordValidationMessage { get; set; }
     }
 }

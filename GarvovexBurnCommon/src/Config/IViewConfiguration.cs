@@ -1,3 +1,4 @@
+using Garvovex.Burn.Common.Entities;
 namespace Garvovex.Burn.Common.Config
 {
     /// <summary>
@@ -6,5 +7,6 @@ namespace Garvovex.Burn.Common.Config
     public interface IViewConfiguration
     {
         ButtonConfiguration ButtonConfiguration { get; set; }
+        ProductConfiguration ProductConfiguration { get; set; }
     }
 }

@@ -5,6 +5,8 @@ namespace Garvovex.Burn.Common.Config
     /// </summary>
     public class IsolatedConfiguration
     {
-
+        public bool CreateDesktopShortcuts { get; set; }
+        public bool IsCentralRepository { get; set; }
+        public bool StartServicesWhenInstallationHasCompleted { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Garvovex.Burn.Common.Config
         public string LocalHostname { get; set; }
         public ExistingLoggingDatabaseUIConfiguration ExistingLoggingDatabaseUiConfiguration { get; set; }
         public NewLoggingDatabaseUIConfiguration NewLoggingDatabaseUiConfiguration { get; set; }
+        public bool CanUseLocalDb { get; set; }
     }
 }

@@ -9,5 +9,6 @@ namespace Garvovex.Burn.Common.Config
     {
         public SecureString QLogsReaderPassword { get; set; }
         public SecureString QLogsWriterPassword { get; set; }
+        public string LocalHostname { get; set; }
     }
 }

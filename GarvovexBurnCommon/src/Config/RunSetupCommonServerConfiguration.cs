@@ -8,5 +8,11 @@ namespace Garvovex.Burn.Common.Config
         public bool InstallDashboardBundle { get; set; }
         public bool InstallVisualizationBundle { get; set; }
         public string InstallerId { get; set; }
+        public string InstallDestination { get; set; }
+        public bool IsCentral { get; set; }
+        public bool CreateDesktopShortcut { get; set; }
+        public bool SkipStartServices { get; set; }
+        public bool CollectData { get; set; }
+        public bool UseUsername { get; set; }
     }
 }

@@ -2,5 +2,6 @@ namespace Garvovex.Burn.Common.Config
 {
     public class RunSetupHostViewConfiguration
     {
+        public string HostName { get; set; }
     }
 }

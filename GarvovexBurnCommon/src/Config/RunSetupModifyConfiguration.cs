@@ -2,5 +2,6 @@ namespace Garvovex.Burn.Common.Config
 {
     public class RunSetupModifyConfiguration
     {
+        public RunSetupCommonServerConfiguration CommonConfiguration { get; set; }
     }
 }

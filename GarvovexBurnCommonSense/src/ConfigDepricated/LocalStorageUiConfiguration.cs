@@ -4,5 +4,6 @@ namespace Garvovex.Burn.Common.Sense.ConfigDepricated
 {
     public class LocalStorageUiConfiguration : BaseViewConfiguration
     {
+        public SharedPersistenceUpgradeUiConfiguration QuickUpgradeUiConfiguration { get; set; }
     }
 }

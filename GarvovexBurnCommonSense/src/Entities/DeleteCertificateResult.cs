@@ -1,9 +1,10 @@
+using Garvovex.Burn.Common.Interfaces;
 using Garvovex.Burn.Common.Enums;
 using Garvovex.Sense.Communication.Security.Certificates;
 
 namespace Garvovex.Burn.Common.Sense.Entities
 {
-    public class DeleteCertificateResult
+    public class DeleteCertificateResult : IResult
     {
         public ResultEnum Result { get; set; }
         public CertType CertType { get; set; }

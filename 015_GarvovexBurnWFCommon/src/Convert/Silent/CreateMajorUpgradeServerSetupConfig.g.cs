@@ -1,0 +1,29 @@
+// The part of CreateMajorUpgradeServerSetupConfig that XamlBuildTask generates from CreateMajorUpgradeServerSetupConfig.xaml (not in the first
+// commit): its x:Members as arguments and an InitializeComponent that loads the embedded definition.
+namespace Garvovex.Burn.WF.Common.Convert.Silent
+{
+    public partial class CreateMajorUpgradeServerSetupConfig : System.Activities.Activity, System.ComponentModel.ISupportInitialize
+    {
+        private bool _contentLoaded;
+
+        public System.Activities.InArgument<global::Garvovex.Burn.Common.Sense.Config.Bundle.ServerCommandLineArguments> ServerBundleConfiguration { get; set; }
+
+        public System.Activities.InArgument<global::Garvovex.Burn.Common.Config.InitInstallConfiguration> InitInstallConfiguration { get; set; }
+
+        public System.Activities.OutArgument<global::Garvovex.Burn.Common.Config.RunSetupUpgradeServerConfiguration> Configuration { get; set; }
+
+        public CreateMajorUpgradeServerSetupConfig()
+        {
+            this.InitializeComponent();
+        }
+
+        public void InitializeComponent()
+        {
+            WorkflowXamlLoader.Load(this, "CreateMajorUpgradeServerSetupConfig.g.xaml", ref this._contentLoaded);
+        }
+
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+
+        void System.ComponentModel.ISupportInitialize.EndInit() { this.InitializeComponent(); }
+    }
+}
