@@ -39,6 +39,8 @@ namespace Garvovex.Burn.Common
             UserNameExpansionHelper = new UserNameExpansionHelper();
             UserCompareHelper = new UserCompareHelper(UserNameExpansionHelper);
             DatabaseConfigHelper = new DatabaseConfigHelper();
+            FileDataAccess = new FileDataAccess();
+            IsolatedStorageManager = new IsolatedStorageManager();
         }
 
         public List<string> LocalAddresses { get; }
@@ -70,5 +72,7 @@ namespace Garvovex.Burn.Common
         public HttpClient RestClient { get; set; }
         public ISystemPropertyRetriever SystemPropertyRetriever { get; set; }
         public IUserCompareHelper UserCompareHelper { get; set; }
+        public IFileDataAccess FileDataAccess { get; set; }
+        public IIsolatedStorageManager IsolatedStorageManager { get; set; }
     }
 }

@@ -11,9 +11,10 @@ namespace Garvovex.Burn.Common.Helpers
 {
     /// <summary>
     /// Reads a local PostgreSQL server's postgresql.conf (listen_addresses) and pg_hba.conf
-    /// (which clients may connect, and how they log on).
+    /// (which clients may connect, and how they log on, which is also what the workflows ask
+    /// about the database's password encryption).
     /// </summary>
-    public class DatabaseConfigHelper : IDatabaseConfigHelper
+    public class DatabaseConfigHelper : IDatabaseConfigHelper, IEncryptionDetector
     {
         public bool DatabaseListensOn(string postgresDataDir, string hostName)
         {
@@ -39,6 +40,16 @@ namespace Garvovex.Burn.Common.Helpers
         public bool DatabaseEncryptionMethod(string pgHbaConfFilePath, string encryptionMethod)
         {
             return HbaEntries(pgHbaConfFilePath).All(x => x.ElementAtOrDefault(x[0] == "local" ? 3 : 4) == encryptionMethod);
+        }
+
+        public bool EncryptionIsMd5(string postgresDataDir)
+        {
+            return DatabaseEncryptionMethod(Path.Combine(postgresDataDir, FileConstants.PG_HBA_CONF_FILE_NAME), "md5");
+        }
+
+        public bool EncryptionIsTrust(string postgresDataDir)
+        {
+            return DatabaseEncryptionMethod(Path.Combine(postgresDataDir, FileConstants.PG_HBA_CONF_FILE_NAME), "trust");
         }
 
         private static IEnumerable<string> ReadEntries(string path)

@@ -5,6 +5,7 @@ using System.Linq;
 using Garvovex.Burn.App.Common;
 using Garvovex.Burn.Common;
 using Garvovex.Burn.Common.Interfaces;
+using Garvovex.Burn.Common.Sense.Factories;
 
 namespace Garvovex.Burn.UI.Workflow
 {
@@ -60,7 +61,8 @@ namespace Garvovex.Burn.UI.Workflow
                 _flowTools.DatabaseConfigHelper, _flowTools.ConnectionTester, _flowTools.FeatureHandler, _flowTools.FileSystemManager, _flowTools.HostHelper,
                 _flowTools.HostNameHelper, _flowTools.MsiManager, NavigationManager, _flowTools.PropertyHandler, _flowTools.QrsConfigurationManager,
                 _flowTools.RepositoryAppConfigHelper, _flowTools.ResourceHandler, _flowTools.ServicesHelper, _flowTools.SystemDependencyManager,
-                _flowTools.SystemPropertyRetriever, _flowTools.UserCompareHelper, _flowTools.UserNameExpansionHelper, _flowTools.ValidationManager
+                _flowTools.SystemPropertyRetriever, _flowTools.UserCompareHelper, _flowTools.UserNameExpansionHelper, _flowTools.ValidationManager,
+                _flowTools.FileDataAccess, _flowTools.IsolatedStorageManager, new DirectoryTreeDeleter(_flowTools.FileSystemManager)
             };
             return extensions.Where(x => x != null).Distinct();
         }
