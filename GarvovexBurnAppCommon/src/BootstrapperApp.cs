@@ -398,13 +398,23 @@ namespace Garvovex.Burn.App.Common
         }
 
         /// <summary>
-        /// Shows the window on the UI thread, or, without a UI, runs the silent workflow.
+        /// Shows the window on the UI thread (closing it ends the run), or, without a UI, runs the
+        /// silent workflow.
         /// </summary>
         private void Start(Func<IWindow> window)
         {
             if (HasUi)
             {
-                _dispatcher.Invoke(() => window().Show());
+                _dispatcher.Invoke(() =>
+                {
+                    var shown = window();
+                    shown.Closed += (sender, e) =>
+                    {
+                        CurrentWindow = null;
+                        QuitAll(ExitValue);
+                    };
+                    shown.Show();
+                });
                 return;
             }
 
