@@ -138,8 +138,9 @@ namespace QibWebchatService
                 // OnStarting, just before the first byte is sent.
                 context.Response.OnStarting(() =>
                 {
-                    // Every response is marked not cacheable.
-                    context.Response.Headers.Add("Cache-Control", "no-store, no-cache, max-age=0");
+                    // Every response is marked not cacheable; set, not added, since Swashbuckle 10's
+                    // UI sets its own Cache-Control first.
+                    context.Response.Headers["Cache-Control"] = "no-store, no-cache, max-age=0";
                     return Task.CompletedTask;
                 });
 
