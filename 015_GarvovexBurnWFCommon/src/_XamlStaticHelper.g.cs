@@ -42,33 +42,23 @@ namespace XamlStaticHelperNamespace
             }
         }
 
-        // The assemblies the .xaml files name: this one and every assembly it references.
+        // The assemblies the .xaml files name: this one and those the project references.
         private static IList<Assembly> LoadAssemblies()
         {
-            List<Assembly> assemblyList = new List<Assembly>();
-            Assembly executing = Assembly.GetExecutingAssembly();
-            assemblyList.Add(executing);
-            foreach (AssemblyName reference in executing.GetReferencedAssemblies())
+            return new List<Assembly>
             {
-                Assembly loaded = Load(reference);
-                if (loaded != null)
-                {
-                    assemblyList.Add(loaded);
-                }
-            }
-            return assemblyList;
-        }
-
-        private static Assembly Load(AssemblyName assemblyName)
-        {
-            try
-            {
-                return Assembly.Load(assemblyName);
-            }
-            catch (System.IO.IOException)
-            {
-                return null;
-            }
+                typeof(object).Assembly,
+                typeof(System.Uri).Assembly,
+                typeof(System.Linq.Enumerable).Assembly,
+                typeof(System.Xaml.XamlSchemaContext).Assembly,
+                typeof(System.Activities.Activity).Assembly,
+                typeof(System.Windows.DependencyObject).Assembly,
+                typeof(Microsoft.Tools.WindowsInstallerXml.Bootstrapper.LaunchAction).Assembly,
+                typeof(Garvovex.Burn.Common.Config.RunSetupConfiguration).Assembly,
+                typeof(Garvovex.Burn.Common.Sense.Config.SharedPersistence.SharedPersistenceConfiguration).Assembly,
+                typeof(Garvovex.Burn.WF.Activities.ConvertStringToSecureStringActivity).Assembly,
+                Assembly.GetExecutingAssembly()
+            };
         }
     }
 }
