@@ -33,7 +33,7 @@ namespace Garvovex.Burn.Common
             RestClient = new HttpClient();
             MsiManager = new MsiManager(BurnLogger);
             QrsConfigurationManager = new QrsConfigurationManager(FileSystemManager, BurnLogger);
-            ValidationManager = new ValidationManager(BurnLogger);
+            ValidationManager = new ValidationManager(BurnLogger, FileSystemManager);
             HostHelper = new HostHelper();
             SystemPropertyRetriever = new SystemPropertyRetriever();
             UserNameExpansionHelper = new UserNameExpansionHelper();

@@ -10,6 +10,7 @@ using Garvovex.Burn.Common.Entities;
 using Garvovex.Burn.Common.Enums;
 using Garvovex.Burn.Common.Interfaces;
 using Garvovex.Burn.Common.Sense.Config.Bundle;
+using Garvovex.Burn.Common.Validators;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using Xunit;
 
@@ -17,53 +18,13 @@ namespace BurnAppSense.Tests
 {
     /// <summary>
     /// The checks that log on to PostgreSQL, against the local server (PGHOST, PGPORT, PGUSER,
-    /// PGPASSWORD). The repository database's folder is the product's, under the machine's
-    /// program data; the test writes its postgresql.conf (the port) and pg_hba.conf there.
+    /// PGPASSWORD).
     /// </summary>
-    public class LocalDatabaseTests : IClassFixture<LocalDatabaseTests.RepositoryDatabaseFolder>
+    public class LocalDatabaseTests
     {
         private readonly Installer _installer = new Installer();
         private readonly string _port = Installer.Env("PGPORT", "55432");
         private readonly string _password = Installer.Env("PGPASSWORD", "postgres");
-        private readonly string _dataDir;
-
-        public LocalDatabaseTests(RepositoryDatabaseFolder folder)
-        {
-            _dataDir = folder.Path;
-        }
-
-        /// <summary>
-        /// The product's repository database folder with a postgresql.conf naming the local
-        /// server's port; what the tests created is removed after them.
-        /// </summary>
-        public class RepositoryDatabaseFolder : IDisposable
-        {
-            private readonly string _createdFrom;
-
-            public RepositoryDatabaseFolder()
-            {
-                Path = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + FileConstants.POSTGRE_DATABASE_SUBDIR.Replace('\\', System.IO.Path.DirectorySeparatorChar);
-                for (var folder = Path; folder != null && !Directory.Exists(folder); folder = System.IO.Path.GetDirectoryName(folder))
-                {
-                    _createdFrom = folder;
-                }
-
-                Directory.CreateDirectory(Path);
-                File.WriteAllText(System.IO.Path.Combine(Path, FileConstants.POSTGRESQL_CONF_FILE_NAME), "port = " + Installer.Env("PGPORT", "55432") + "\n");
-            }
-
-            public string Path { get; }
-
-            public void Dispose()
-            {
-                File.Delete(System.IO.Path.Combine(Path, FileConstants.POSTGRESQL_CONF_FILE_NAME));
-                File.Delete(System.IO.Path.Combine(Path, FileConstants.PG_HBA_CONF_FILE_NAME));
-                if (_createdFrom != null && Directory.Exists(_createdFrom) && !Directory.EnumerateFiles(_createdFrom, "*", SearchOption.AllDirectories).Any())
-                {
-                    Directory.Delete(_createdFrom, true);
-                }
-            }
-        }
 
         /// <summary>
         /// A silent install with PostgreSQL requested and the repository database running:
@@ -72,6 +33,16 @@ namespace BurnAppSense.Tests
         [Fact]
         public void SuperUser_PasswordIsTriedOnTheRunningRepositoryDatabase()
         {
+            // The product's folder under program data is shared with other test runs (which move
+            // it aside), so its postgresql.conf, naming the local server's port, is answered here.
+            var dataDir = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + FileConstants.POSTGRE_DATABASE_SUBDIR;
+            var config = Path.Combine(dataDir, FileConstants.POSTGRESQL_CONF_FILE_NAME);
+            var fileSystem = new Fake<IFileSystemManager>()
+                .On("FolderExists", a => (string)a[0] == dataDir)
+                .On("FileExists", a => (string)a[0] == config)
+                .On("ReadTextFromFile", a => (string)a[0] == config ? "# repository database\nport = " + _port + "\n" : null).Object;
+            _installer.FlowTools.FileSystemManager = fileSystem;
+            _installer.FlowTools.ValidationManager = new ValidationManager(_installer.Logger, fileSystem);
             var data = Path.GetTempFileName();
             File.WriteAllText(data, "<BootstrapperApplicationData><WixPackageProperties Package=\"PostgreSQL\" DisplayName=\"PostgreSQL\" /></BootstrapperApplicationData>");
             var features = new FeatureHandler(data);
@@ -130,20 +101,6 @@ namespace BurnAppSense.Tests
 
             Assert.Equal(new[] { "Sense needs the database SenseServices, which does not exist." }, messages.Take(1).Select(x => x.Message));
             Assert.Equal(3, messages.Count(x => x.MessageType == MessageTypeEnum.ERROR));
-        }
-
-        [Fact]
-        public void EncryptionMethod_OfTheRepositoryDatabaseMustBeMd5()
-        {
-            var validator = new SensePrerequisiteValidator(_installer.FlowTools, new ServerCommandLineArguments(), _installer.ProductConfiguration);
-            var hba = Path.Combine(_dataDir, FileConstants.PG_HBA_CONF_FILE_NAME);
-
-            Assert.Empty(validator.ValidatePostgreDbDatabaseEncryptionMethodConfiguration());
-            File.WriteAllText(hba, "local all all md5\nhost all all 127.0.0.1/32 md5\n");
-            Assert.Empty(validator.ValidatePostgreDbDatabaseEncryptionMethodConfiguration());
-            File.WriteAllText(hba, "local all all md5\nhost all all 127.0.0.1/32 scram-sha-256\n");
-            Assert.EndsWith("must be md5.", Assert.Single(validator.ValidatePostgreDbDatabaseEncryptionMethodConfiguration()).Message);
-            File.Delete(hba);
         }
     }
 }

@@ -19,10 +19,12 @@ namespace Garvovex.Burn.Common.Validators
     {
         private const int DefaultPostgreSqlPort = 5432;
         private readonly ILogger _logger;
+        private readonly IFileSystemManager _fileSystemManager;
 
-        public ValidationManager(ILogger logger)
+        public ValidationManager(ILogger logger, IFileSystemManager fileSystemManager)
         {
             _logger = logger;
+            _fileSystemManager = fileSystemManager;
         }
 
         /// <summary>
@@ -163,15 +165,15 @@ namespace Garvovex.Burn.Common.Validators
             }
         }
 
-        private static int ReadPort(string postgresDatabaseDir)
+        private int ReadPort(string postgresDatabaseDir)
         {
             var configPath = Path.Combine(postgresDatabaseDir, FileConstants.POSTGRESQL_CONF_FILE_NAME);
-            if (!File.Exists(configPath))
+            if (!_fileSystemManager.FileExists(configPath))
             {
                 return DefaultPostgreSqlPort;
             }
 
-            var port = File.ReadAllLines(configPath).Select(x => Regex.Match(x, @"^\s*port\s*=\s*(\d+)")).FirstOrDefault(x => x.Success);
+            var port = _fileSystemManager.ReadTextFromFile(configPath).Split('\n').Select(x => Regex.Match(x, @"^\s*port\s*=\s*(\d+)")).FirstOrDefault(x => x.Success);
             return port != null ? int.Parse(port.Groups[1].Value) : DefaultPostgreSqlPort;
         }
     }
