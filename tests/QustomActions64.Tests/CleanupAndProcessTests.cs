@@ -51,13 +51,32 @@ namespace QustomActions64.Tests
             return program;
         }
 
+        /// <summary>
+        /// Mono reads each process's name only when asked, and throws if that process (any on the
+        /// machine) has exited since the list was taken; Windows takes the names with the list. The
+        /// action is then run again.
+        /// </summary>
+        private static ActionResult Defer(params string[] properties)
+        {
+            for (var attempt = 1;; attempt++)
+            {
+                try
+                {
+                    return CustomActions.DeferUntilProcessIsClosedOrTimeout(Session(properties));
+                }
+                catch (InvalidOperationException) when (attempt < 5)
+                {
+                }
+            }
+        }
+
         [Fact]
         public void DeferUntilProcessIsClosedOrTimeout_succeeds_once_the_program_has_closed()
         {
             var program = WaitingProgram();
             using (var process = Process.Start(program, "2"))
             {
-                Assert.Equal(ActionResult.Success, CustomActions.DeferUntilProcessIsClosedOrTimeout(Session("PROCESSNAME=ca005sleep", "PROCESSPATH=" + program, "TIMEOUTINSECONDS=20", "FORCESTOPPROCESS=0")));
+                Assert.Equal(ActionResult.Success, Defer("PROCESSNAME=ca005sleep", "PROCESSPATH=" + program, "TIMEOUTINSECONDS=20", "FORCESTOPPROCESS=0"));
                 Assert.True(process.HasExited);
             }
         }
@@ -70,7 +89,7 @@ namespace QustomActions64.Tests
             {
                 try
                 {
-                    Assert.Equal(ActionResult.Failure, CustomActions.DeferUntilProcessIsClosedOrTimeout(Session("PROCESSNAME=ca005sleep", "PROCESSPATH=" + program, "TIMEOUTINSECONDS=1", "FORCESTOPPROCESS=0")));
+                    Assert.Equal(ActionResult.Failure, Defer("PROCESSNAME=ca005sleep", "PROCESSPATH=" + program, "TIMEOUTINSECONDS=1", "FORCESTOPPROCESS=0"));
                 }
                 finally
                 {
