@@ -167,6 +167,27 @@ namespace BurnAppSense.Tests
         }
 
         [Fact]
+        public void RepositoryConfig_MissingFromTheInstallFolderIsReportedWithTheCallersSeverity()
+        {
+            var installDir = Path.Combine(Path.GetTempPath(), "burnapp-" + Guid.NewGuid().ToString("N"));
+            var config = Path.Combine(installDir, FileConstants.REPOSITORY_EXE_CONFIG_SUBPATH.Replace('\\', Path.DirectorySeparatorChar));
+            try
+            {
+                Assert.Equal(MessageTypeEnum.ErrorWithStop, Assert.Single(Validator.ValidateRepositoryExeConfigExists(installDir, MessageTypeEnum.ErrorWithStop)).MessageType);
+                Directory.CreateDirectory(Path.GetDirectoryName(config));
+                File.WriteAllText(config, "<configuration />");
+                Assert.Empty(Validator.ValidateRepositoryExeConfigExists(installDir, MessageTypeEnum.ERROR));
+            }
+            finally
+            {
+                if (Directory.Exists(installDir))
+                {
+                    Directory.Delete(installDir, true);
+                }
+            }
+        }
+
+        [Fact]
         public void OldServerOs_OnlyServerEditionsUpTo61AreWarned()
         {
             var version = new Version(6, 1, 7601);
