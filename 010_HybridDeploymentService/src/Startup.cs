@@ -79,7 +79,6 @@ namespace HybridDeploymentService
 				// response body has begun.
 				context.Response.OnStarting(() =>
 				{
-                // Set, not added: Swashbuckle 10's UI sets its own Cache-Control first.
                 context.Response.Headers["Cache-Control"] = "no-cache, max-age=0";
                 return Task.CompletedTask;
 				});
@@ -186,8 +185,8 @@ namespace HybridDeploymentService
 
                 var documentStore = DocumentStore.For(config =>
                 {
-                    // Marten 9 takes a connection string: the factory builds it once, so secure or
-                    // plain connection settings apply to each connection.
+                    // Every Marten connection uses the factory's connection string, so secure or plain
+                    // connection settings apply to each one.
                     config.Connection(factory.Create(postgresConfig, CancellationToken.None).ConnectionString);
                     config.DatabaseSchemaName = "hybrid_deployment_service";
                 }); 

@@ -87,7 +87,7 @@ namespace QibWebchatService
         private IStartupConfigurationService StartupConfigurationService { get; }
 
         /// <summary>
-        ///     Registers MVC with API versioning, Swagger and the services of this application.
+        ///     Registers MVC with API versioning and Swagger.
         /// </summary>
         /// <param name="services">
         ///     The service collection.
@@ -105,10 +105,6 @@ namespace QibWebchatService
                     options.SwaggerDoc(description.GroupName, new Microsoft.OpenApi.OpenApiInfo { Title = "QIB Webchat Service API", Version = ApiVersion });
                 }
             });
-
-            services.AddMemoryCache();
-            services.AddSingleton<Garvovex.ServiceUtils.Validation.IValidationService, ValidationService>();
-            services.AddSingleton<IConfigurationModifier>(new ConfigurationModifier(System.IO.Path.Combine(this._environment.ContentRootPath, "appsettings.json")));
         }
 
         /// <summary>
@@ -138,8 +134,7 @@ namespace QibWebchatService
                 // OnStarting, just before the first byte is sent.
                 context.Response.OnStarting(() =>
                 {
-                    // Every response is marked not cacheable; set, not added, since Swashbuckle 10's
-                    // UI sets its own Cache-Control first.
+                    // Every response is marked not cacheable.
                     context.Response.Headers["Cache-Control"] = "no-store, no-cache, max-age=0";
                     return Task.CompletedTask;
                 });

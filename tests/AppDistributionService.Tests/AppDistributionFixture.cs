@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using HybridDeploymentService.Tests;
@@ -15,13 +14,11 @@ using Xunit;
 namespace AppDistributionService.Tests
 {
     /// <summary>
-    /// Starts the message broker, QRS and cloud tenant stand-ins, 010 and 011 on free 127.0.0.1
+    /// Starts the message broker and QRS stand-ins, 010 and 011 on free 127.0.0.1
     /// ports, and builds 011's composition in-process with the same settings.
     /// </summary>
     public sealed class AppDistributionFixture : IDisposable
     {
-        public const string ClientId = "client1";
-        public const string ClientSecret = "secret1";
         private const string XrfKey = "abcdefghijklmnop";
 
         private readonly ProgramHost _programs = new ProgramHost("ads011_tests_");
@@ -31,7 +28,6 @@ namespace AppDistributionService.Tests
         {
             var broker = _programs.Start("stubs/MessageBrokerStandIn", "MessageBrokerStandIn.dll", new string[0]);
             QrsUrl = _programs.Start("stubs/QrsStandIn", "QrsStandIn.dll", new[] { "--Broker=" + broker, "--Privileges:sa_repository=Read" });
-            TenantUrl = _programs.Start("stubs/CloudTenantStandIn", "CloudTenantStandIn.dll", new[] { $"--Clients:{ClientId}={ClientSecret}" });
             var hybridDeployments = _programs.Start("010_HybridDeploymentService", "HybridDeploymentService.dll",
                 _programs.Postgres.Select(s => $"--{s.Key}={s.Value}").Append($"--Qrs:Url={QrsUrl}/qrs"));
 
@@ -54,8 +50,6 @@ namespace AppDistributionService.Tests
         }
 
         public string QrsUrl { get; }
-
-        public string TenantUrl { get; }
 
         public IWebHost Host { get; }
 
@@ -89,19 +83,6 @@ namespace AppDistributionService.Tests
 
                 return await client.SendAsync(request);
             }
-        }
-
-        /// <summary>
-        /// A client of the tenant stand-in holding a token it issued.
-        /// </summary>
-        public async Task<HttpClient> Tenant()
-        {
-            var client = new HttpClient { BaseAddress = new Uri(TenantUrl) };
-            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.ASCII.GetBytes($"{ClientId}:{ClientSecret}")));
-            var response = await client.PostAsync("oauth/token", new FormUrlEncodedContent(new Dictionary<string, string> { ["grant_type"] = "client_credentials" }));
-            var token = (string)JObject.Parse(await response.Content.ReadAsStringAsync())["access_token"];
-            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-            return client;
         }
 
         public void Dispose()

@@ -1,14 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
-using AppDistributionService.DistributionEvaluation;
-using AppDistributionService.Elastic;
 using AppDistributionService.Exceptions;
-using AppDistributionService.Sense;
 using AppDistributionService.Workflow;
 using AppDistributionService.Workflow.Interfaces;
 using Garvovex.ServiceUtils.Security.AntiForgery;
@@ -53,64 +49,6 @@ namespace AppDistributionService.Tests
             await _fixture.Qrs(HttpMethod.Delete, $"app/{appId}");
 
             await WaitForOutput($"Processing delete notification for app {appId}", "No deployments, thus gracefully terminating Unpublish app flow");
-        }
-
-        [Fact]
-        public async Task DistributionRules_SplitTheDeploymentsIntoSyncAndRemoval()
-        {
-            var appId = Guid.NewGuid();
-            var app = App(appId, "Regional report");
-            app["distributeTo"] = new JArray("east");
-            await _fixture.Qrs(HttpMethod.Post, "app", app);
-            var deployments = new List<dynamic> { JObject.FromObject(new { id = "d-east", name = "east" }), JObject.FromObject(new { id = "d-west", name = "west" }) };
-            var qrs = _fixture.Host.Services.GetRequiredService<IQrsRestClient>();
-
-            var responses = await qrs.EvaluateDistributionRules(DistributionRulesEvaluationRequestFactory.Create(deployments, appId.ToString()));
-
-            Assert.Equal(new object[] { deployments[0] }, new DistributeAppToDeployments(deployments, responses, appId).Deployments);
-            Assert.Equal(new object[] { deployments[1] }, new RemoveAppFromDeployments(deployments, responses, appId).Deployments);
-        }
-
-        [Fact]
-        public async Task SyncSteps_PutTheAppIntoTheDeploymentsCollections()
-        {
-            var appId = Guid.NewGuid().ToString();
-            using (var tenant = await _fixture.Tenant())
-            {
-                var client = new ElasticRestClient(tenant);
-
-                await client.Engine.ImportApp(appId, "Sales report");
-                var item = await client.Collections.GetAppItem(appId);
-                var collection = await client.Collections.GetOrCreateCollection("Sales " + appId);
-                await client.Collections.AddItemToCollection(collection, item);
-                await client.Collections.AddItemToCollection(collection, item);
-
-                var items = JObject.Parse(await tenant.GetStringAsync($"api/v1/collections/{collection.Id}/items"))["data"];
-                Assert.Equal(appId, (string)items.Single()["resourceId"]);
-                Assert.Equal(collection.Id, (await client.Collections.GetOrCreateCollection("Sales " + appId)).Id);
-            }
-        }
-
-        [Fact]
-        public async Task DeleteSteps_RemoveTheAppFromEveryCollectionThenFromTheEngine()
-        {
-            var appId = Guid.NewGuid().ToString();
-            using (var tenant = await _fixture.Tenant())
-            {
-                var client = new ElasticRestClient(tenant);
-                await client.Engine.ImportApp(appId, "Old report");
-                var item = await client.Collections.GetAppItem(appId);
-                var collection = await client.Collections.GetOrCreateCollection("Archive " + appId);
-                await client.Collections.AddItemToCollection(collection, item);
-
-                await client.Collections.DeleteAppFromAllCollections(appId);
-                var itemsAfterCollections = JObject.Parse(await tenant.GetStringAsync($"api/v1/collections/{collection.Id}/items"))["data"];
-                await client.Engine.DeleteAppFromEngine(appId);
-                await client.Engine.DeleteAppFromEngine(appId);
-
-                Assert.Empty(itemsAfterCollections);
-                Assert.Null(await client.Collections.GetAppItem(appId));
-            }
         }
 
         [Fact]

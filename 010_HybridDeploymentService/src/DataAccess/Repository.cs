@@ -40,7 +40,6 @@ namespace HybridDeploymentService.DataAccess
 
         public async Task<T> GetById(Guid id)
         {
-            // Marten 9 runs queries asynchronously only.
             return await Query.FirstOrDefaultAsync(x => x.Id == id);
         }
 

@@ -40,7 +40,6 @@ namespace HybridDeploymentService.DataAccess
 
         public void SaveChanges()
         {
-            // Marten 9 saves asynchronously only.
             _session.SaveChangesAsync().GetAwaiter().GetResult();
         }
 
