@@ -491,7 +491,7 @@ namespace Garvovex.Logging.Service
                     return false;
                 }
 
-                if (IDatabaseHelperResult.SUCCESS != dbH.Validate(Configuration.ConnectionStringsProvider, ref resultStr))
+                if (IDatabaseHelperResult.SUCCESS != dbH.Validate(Configuration.ConnectionStringsProvider, out resultStr))
                 {
                     Console.WriteLine(resultStr);
                     return false;
@@ -508,7 +508,7 @@ namespace Garvovex.Logging.Service
             resultStr = "";
             // The configuration report is always printed, even when the service is disabled; this
             // helper is not added to _actionableList or activated.
-            QLCommon.ConfigurationHelperFactory(Configuration, Logger).GetConfigSettings(ref resultStr);
+            QLCommon.ConfigurationHelperFactory(Configuration, Logger).GetConfigSettings(out resultStr);
             Console.WriteLine(resultStr);
 
             return true;
@@ -612,7 +612,7 @@ namespace Garvovex.Logging.Service
                 return false;
             }
 
-            if (IDatabaseHelperResult.SUCCESS != dbH.GetDbServerVersion(ref strVersion))
+            if (IDatabaseHelperResult.SUCCESS != dbH.GetDbServerVersion(out strVersion))
             {
                 Console.WriteLine(Garvovex.Logging.Service.Properties.Resources.FailedToGetDBServerVersion);
                 return false;
@@ -621,7 +621,7 @@ namespace Garvovex.Logging.Service
 
             // strVersion is reused; the server version was already printed, so overwriting it is
             // harmless.
-            if (IDatabaseHelperResult.SUCCESS != dbH.GetDbSchemaVersion(ref strVersion))
+            if (IDatabaseHelperResult.SUCCESS != dbH.GetDbSchemaVersion(out strVersion))
             {
                 Console.WriteLine(Garvovex.Logging.Service.Properties.Resources.FailedToGetDBSchemaVersion);
                 return false;

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Garvovex.Logging.Common;
-using Garvovex.Logging.Common.Agents;
 using Garvovex.Logging.Common.Configuration;
 using Garvovex.Logging.Common.Logging;
 using Garvovex.Logging.Common.Utility;

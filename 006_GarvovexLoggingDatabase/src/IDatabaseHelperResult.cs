@@ -5,6 +5,8 @@ namespace Garvovex.Logging.Database {
     public enum IDatabaseHelperResult {
         IDH_PASS,
         IDH_FAIL,
-        IDH_PENDING
+        IDH_PENDING,
+        // Other spellings the callers use
+        SUCCESS = IDH_PASS, FAILURE = IDH_FAIL
     }
 }

@@ -8,7 +8,9 @@ namespace Garvovex.Logging.Common
     /// </summary>
     public enum QL_ACTIONABLE_LEVEL
     {
-        QL_INVALID_LEVEL, QL_PRIMARY_LEVEL, QL_SECONDARY_LEVEL, QL_TERTIARY_LEVEL
+        QL_INVALID_LEVEL, QL_PRIMARY_LEVEL, QL_SECONDARY_LEVEL, QL_TERTIARY_LEVEL,
+        // Other spellings the callers use
+        DISABLED = QL_INVALID_LEVEL, COMMON = QL_PRIMARY_LEVEL, ADVANCED = QL_SECONDARY_LEVEL
     }
 
     /// <summary>

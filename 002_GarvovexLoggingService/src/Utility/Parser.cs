@@ -38,7 +38,9 @@ namespace Garvovex.Logging.Service.Utility
     ErrorInvalidArgument,
     ErrorMissingValue,
     ErrorMissingArgument,
-    ErrorInvalidValue
+    ErrorInvalidValue,
+    // Other spelling the callers use
+    SUCCESS = Success
   }
 
   public interface IParser
@@ -381,6 +383,10 @@ namespace Garvovex.Logging.Service.Utility
         case "--input_file":
         case "-n":
         case "--db_name":
+        case "-m":
+        case "--master_db_name":
+        case "--reader_user":
+        case "--writer_user":
         // These options have only a long form.
         case "--hours":
         case "--force":

@@ -248,7 +248,7 @@ namespace Garvovex.Logging.Database.PG
                 if (r.HasRows)
                 {
                     r.Read();
-                    if ("QLogs" == r.GetString(0))
+                    if (dbName == r.GetString(0))
                     {
                         return LogOperationResult.Success;
                     }

@@ -55,8 +55,9 @@ namespace Garvovex.Logging.Common.Configuration
 			_loggingDllConfig = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None);
 
 			// A missing file is written out with every default key, so later reads find real
-			// entries and not just in-memory fallbacks.
-			if (_loggingDllConfig.HasFile == false) 
+			// entries and not just in-memory fallbacks. Mono reports HasFile for a mapped file that
+			// does not exist, so the file itself is checked too.
+			if (_loggingDllConfig.HasFile == false || !File.Exists(configFile)) 
 				_loggingDllConfig = CreateGlobalConfigFileWithDefaultSettings(fileMap);
 				
 			_appSettingsSection = _loggingDllConfig.AppSettings;
@@ -167,19 +168,22 @@ namespace Garvovex.Logging.Common.Configuration
 
 			try
 			{
-				if (_appSettingsSection.Settings[key] == null)
-				    _appSettingsSection.Settings.Add(key, value);
+				// The change goes into the section of the configuration that is saved below; after a
+				// file change _appSettingsSection is a section read from another copy of the file.
+				var settings = _loggingDllConfig.AppSettings.Settings;
+				if (settings[key] == null)
+				    settings.Add(key, value);
                 else
 				{
 					// A null value keeps the existing entry; an equal value is written back
 					// unchanged.
-					var newValue = (value == null || _appSettingsSection.Settings[key].Value.Equals(value)) ? _appSettingsSection.Settings[key].Value : value;
-					_appSettingsSection.Settings[key].Value = newValue;
+					var newValue = (value == null || settings[key].Value.Equals(value)) ? settings[key].Value : value;
+					settings[key].Value = newValue;
 				}
 
 				// Saving changes the file on disk, so the watcher fires OnConfigurationFileChanged
 				// after each successful set.
-				_loggingDllConfig.Save(ConfigurationSaveMode.Modified);
+				Save(_loggingDllConfig);
 			    ConfigurationManager.RefreshSection(_loggingDllConfig.AppSettings.SectionInformation.Name);
 
                 return true;
@@ -336,6 +340,27 @@ namespace Garvovex.Logging.Common.Configuration
 			return ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None);
 		}
 
+		/// <summary>
+		/// Saves every section in full, because Mono's Modified save drops each section that was read
+		/// but not changed (the connection strings among them). Mono also refuses the save while the
+		/// change watcher has the file open, so a refused save is tried again shortly after.
+		/// </summary>
+		internal static void Save(System.Configuration.Configuration configuration)
+		{
+			for (var attempt = 1; ; attempt++)
+			{
+				try
+				{
+					configuration.Save(ConfigurationSaveMode.Full);
+					return;
+				}
+				catch (IOException) when (attempt < 20)
+				{
+					System.Threading.Thread.Sleep(50);
+				}
+			}
+		}
+
 		private string GetGlobalConfigPath()
 		{
 			return Path.Combine(_systemInformation.LogFolder, "GarvovexCentralizedLogging.config"); 
@@ -349,13 +374,31 @@ namespace Garvovex.Logging.Common.Configuration
 		{
 			try
 			{
+				// Mono writes the file in place and refuses a save while the file is open for
+				// reading, so the settings are read from a copy taken without blocking writers; a
+				// half-written copy fails to parse and the current section is kept.
+				var copy = Path.GetTempFileName();
+				using (var source = new FileStream(_loggingDllConfig.FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
+				using (var target = File.Create(copy))
+				{
+					source.CopyTo(target);
+				}
+
 				var fileMap = new ExeConfigurationFileMap
 				{
-					ExeConfigFilename = _loggingDllConfig.FilePath
+					ExeConfigFilename = copy
 				};
 
-				var appSettings = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None).AppSettings;
-				return appSettings;
+				try
+				{
+					System.Xml.Linq.XDocument.Load(copy);
+					var appSettings = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None).AppSettings;
+					return appSettings.Settings.Count >= 0 ? appSettings : null;
+				}
+				finally
+				{
+					File.Delete(copy);
+				}
 			}
 			catch (Exception)
 			{

@@ -435,7 +435,7 @@ namespace Garvovex.Logging.Common.Configuration
             appSection.SectionInformation.ProtectSection("DataProtectionConfigurationProvider");
             // ForceSave makes the protected form get written even when no value has changed.
             appSection.SectionInformation.ForceSave = true;
-            _loggingDllConfig.Save();
+            ConfigurationSettingsProvider.Save(_loggingDllConfig);
         }
         private void DecryptSection(string sectionKey)
         {

@@ -11,6 +11,12 @@ namespace Garvovex.Logging.Common.Logging
         WARN,
         ERROR,
         FATAL,
+        // Other spellings the callers use
+        Trace = DEBUG, debug = DEBUG, QL_DEBUG = DEBUG,
+        Info = INFO, info = INFO,
+        Warning = WARN, WARNING = WARN, warn = WARN, QL_WARN = WARN,
+        Error = ERROR, error = ERROR, QL_ERROR = ERROR,
+        fatal = FATAL,
     }
 
     public interface IQLLogger

@@ -1,4 +1,3 @@
-using CommandLine;
 using Garvovex.Logging.Common.Properties;
 
 namespace Garvovex.Logging.Common.Utility

@@ -8,7 +8,7 @@ namespace Garvovex.Logging.Common.Utility
         public char ShortName { get; }
         public string LongName { get; }
         public string AltLongName { get; }
-        public bool Required { get; }
+        public bool Required { get; set; }
 
         public Option(char shortName, string longName, bool required, string altLongName = "")
         {
@@ -19,6 +19,10 @@ namespace Garvovex.Logging.Common.Utility
             // check both names.
             AltLongName = string.IsNullOrEmpty(altLongName) ? LongName : altLongName;
         }
+
+        public Option(char shortName, string longName) : this(shortName, longName, false) { }
+
+        public Option(string longName) : this('\0', longName, false) { }
     }
 
     public abstract class OptionsBase

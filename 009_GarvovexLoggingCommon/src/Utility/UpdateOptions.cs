@@ -1,5 +1,4 @@
 using System;
-using CommandLine;
 using Garvovex.Logging.Common.Properties;
 
 namespace Garvovex.Logging.Common.Utility

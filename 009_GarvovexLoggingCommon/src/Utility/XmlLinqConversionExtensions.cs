@@ -34,7 +34,7 @@ namespace Garvovex.Logging.Common.Utility
         /// Returns the input reindented with tabs, or the input unchanged when it cannot be parsed
         /// or written.
         /// </summary>
-        public static string FormatXml(string unformattedXml, bool omitXmlHeader)
+        public static string FormatXml(this string unformattedXml, bool omitXmlHeader)
         {
             if (unformattedXml == null)
             {

@@ -1,0 +1,1 @@
+SELECT public.qlogs_archive({0}, {1});

@@ -1,0 +1,1 @@
+SELECT source, trimmed FROM public.qlogs_trim({0}, {1});

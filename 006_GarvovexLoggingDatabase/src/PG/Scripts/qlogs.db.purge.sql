@@ -1,0 +1,1 @@
+SELECT public.qlogs_purge({0});

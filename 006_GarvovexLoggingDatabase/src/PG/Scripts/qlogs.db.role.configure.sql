@@ -1,0 +1,2 @@
+ALTER ROLE {0} WITH LOGIN PASSWORD '{1}';
+GRANT qlogs_users TO {0};

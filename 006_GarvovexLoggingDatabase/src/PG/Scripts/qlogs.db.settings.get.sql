@@ -1,0 +1,1 @@
+SELECT name, value FROM public.settings ORDER BY name;
