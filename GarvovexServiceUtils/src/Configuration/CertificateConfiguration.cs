@@ -5,8 +5,6 @@ namespace Garvovex.ServiceUtils.Configuration
     {
         public string Path { get; set; }
 
-        public string KeyPath { get; set; }
-
         public string Password { get; set; }
     }
 }

@@ -36,7 +36,7 @@ namespace Garvovex.ServiceUtils.MessageQueue
             var cancellation = new CancellationTokenSource();
             _subscriptions[id] = cancellation;
             _ = Task.Run(() => Receive(id, handler, cancellation.Token));
-            return new SubscriptionToken(id, topic);
+            return new SubscriptionToken(id);
         }
 
         public void Unsubscribe(SubscriptionToken token)

@@ -5,14 +5,11 @@ namespace Garvovex.ServiceUtils.MessageQueue
     /// </summary>
     public class SubscriptionToken
     {
-        public SubscriptionToken(string id, string topic)
+        public SubscriptionToken(string id)
         {
             Id = id;
-            Topic = topic;
         }
 
         public string Id { get; }
-
-        public string Topic { get; }
     }
 }

@@ -27,11 +27,6 @@ namespace Garvovex.ServiceUtils.Services
 
         private static X509Certificate2 Load(ICertificateConfiguration configuration)
         {
-            if (!string.IsNullOrEmpty(configuration.KeyPath))
-            {
-                return X509Certificate2.CreateFromPemFile(configuration.Path, configuration.KeyPath);
-            }
-
             // A password marks a PKCS#12 (PFX) file; otherwise the file holds a certificate alone.
             return configuration.Password == null
                 ? X509CertificateLoader.LoadCertificateFromFile(configuration.Path)
