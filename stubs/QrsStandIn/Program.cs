@@ -100,7 +100,7 @@ qrs.MapGet("/license", () => Results.Json(new
 
 qrs.MapGet("/servicecluster", () => Results.Json(new[] { new { id = serviceClusterId, name = "ServiceCluster" } }));
 
-qrs.MapGet("/servernodeconfiguration/full", () => Results.Json(new[] { new { id = Guid.Empty, isCentral = true, serviceCluster = new { id = serviceClusterId } } }));
+qrs.MapGet("/servernodeconfiguration/full", () => Results.Json(new[] { new { isCentral = true, serviceCluster = new { id = serviceClusterId } } }));
 
 qrs.MapGet("/dataconnection", (HttpRequest request) => Results.Json(
     (app.Configuration[$"DataConnections:{UserOf(request)}"] ?? string.Empty)

@@ -5,7 +5,5 @@ namespace QdcCatalogService.Sense.Model
     public class DataConnectionResponse
     {
         public Guid Id { get; set; }
-
-        public string Name { get; set; }
     }
 }

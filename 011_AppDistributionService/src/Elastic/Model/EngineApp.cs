@@ -9,8 +9,5 @@ namespace AppDistributionService.Elastic.Model
     {
         [JsonProperty("id")]
         public string Id { get; set; }
-
-        [JsonProperty("name")]
-        public string Name { get; set; }
     }
 }
