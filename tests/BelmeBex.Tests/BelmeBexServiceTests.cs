@@ -60,8 +60,8 @@ namespace BelmeBex.Tests
 
             var pid = int.Parse(File.ReadAllText(lockFile).Trim());
             Process.Start("kill", pid.ToString()).WaitForExit();
-            Assert.True(WaitFor(() => EventLogText(folder).Contains("Stopping GarvovexInstallService")));
-            Assert.True(WaitFor(() => Process.GetProcesses().All(p => p.Id != pid)));
+            Assert.True(WaitFor(() => EventLogText(folder).Contains("Stopping GarvovexInstallService")), EventLogText(folder));
+            Assert.True(WaitFor(() => Process.GetProcesses().All(p => p.Id != pid)), "mono-service did not end");
         }
 
         [Fact]
