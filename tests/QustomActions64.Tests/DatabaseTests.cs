@@ -62,7 +62,8 @@ namespace QustomActions64.Tests
         [Fact]
         public void InitializeDatabase_creates_the_repository_database_and_its_user()
         {
-            Assert.Equal(ActionResult.Success, DatabaseInitializer.InitializeDatabase(RepositorySession()));
+            var session = RepositorySession();
+            Assert.True(DatabaseInitializer.InitializeDatabase(session) == ActionResult.Success, Log(session));
 
             Assert.Equal("QSR", Psql("SELECT datname FROM pg_database WHERE datname = 'QSR'"));
             Assert.Equal("1", Run(PgBin + "psql", $"-h localhost -p {PgPort} -U {User} -d QSR -Atc \"SELECT 1\"", "PGPASSWORD", "r4nd0m'pw").Trim());
@@ -73,7 +74,8 @@ namespace QustomActions64.Tests
         {
             Psql($"CREATE ROLE {User} LOGIN");
 
-            Assert.Equal(ActionResult.Success, DatabaseInitializer.InitializeServicesDatabases(RepositorySession()));
+            var session = RepositorySession();
+            Assert.True(DatabaseInitializer.InitializeServicesDatabases(session) == ActionResult.Success, Log(session));
 
             Assert.Equal($"Licenses|{User}\nQSMQ|{User}\nSenseServices|{User}",
                 Psql("SELECT datname, pg_get_userbyid(datdba) FROM pg_database WHERE datname IN ('QSMQ', 'SenseServices', 'Licenses') ORDER BY 1"));
@@ -104,7 +106,8 @@ namespace QustomActions64.Tests
             File.WriteAllText(Path.Combine(databaseDir, "pg_hba.conf"), "# TYPE DATABASE USER ADDRESS METHOD\nlocal all all trust\nhost all all 127.0.0.1/32 md5\n");
 
             Assert.False(new DatabasePasswordValidator().ValidateSuperUserPassword(PgPort, "postgres", "wrong", PgBin));
-            Assert.Equal(ActionResult.Failure, DatabaseInitializer.ValidateSuperUserPassword(RepositorySession("DBPASSWORD=", "POSTGRESQL_DB_DIR=" + databaseDir)));
+            var session = RepositorySession("DBPASSWORD=", "POSTGRESQL_DB_DIR=" + databaseDir);
+            Assert.True(DatabaseInitializer.ValidateSuperUserPassword(session) == ActionResult.Failure, Log(session));
         }
 
         [Fact]
