@@ -10,6 +10,7 @@ using static QustomActions64.Tests.Host;
 namespace QustomActions64.Tests
 {
     /// <summary>Post-uninstall cleanup, the wait for a running program, and the shared folder check.</summary>
+    [Collection("ca005")]
     public class CleanupAndProcessTests
     {
         [Fact]

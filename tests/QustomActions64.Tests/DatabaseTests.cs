@@ -13,6 +13,7 @@ namespace QustomActions64.Tests
     /// The repository database actions against the local PostgreSQL. The database names are the
     /// product's own; the repository user is this test's, and all of them are dropped after.
     /// </summary>
+    [Collection("ca005")]
     public class DatabaseTests : IDisposable
     {
         private const string User = "ca005_repository";

@@ -11,6 +11,7 @@ using static QustomActions64.Tests.Host;
 namespace QustomActions64.Tests
 {
     /// <summary>The actions that write configuration and credential files.</summary>
+    [Collection("ca005")]
     public class FileActionsTests : IDisposable
     {
         private readonly string _senseData = Path.Combine(ProgramData, "Garvovex", "Sense");

@@ -43,10 +43,12 @@ namespace QustomActions64.Tests
 
         public static string Log(Session session) => string.Join("\n", session.LogLines);
 
+        /// <summary>A new temporary folder, deleted when the tests are done.</summary>
         public static string NewFolder()
         {
             var folder = Path.Combine(Path.GetTempPath(), "ca005-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
+            TemporaryFolders.Folders.Add(folder);
             return folder;
         }
 
@@ -75,5 +77,21 @@ namespace QustomActions64.Tests
             while (!File.Exists(Path.Combine(folder.FullName, "Program.sln"))) folder = folder.Parent;
             return folder.FullName;
         }
+    }
+
+    /// <summary>Deletes the temporary folders once the tests, all in one collection, are done.</summary>
+    public sealed class TemporaryFolders : IDisposable
+    {
+        internal static readonly List<string> Folders = new List<string>();
+
+        public void Dispose()
+        {
+            Folders.Where(Directory.Exists).ToList().ForEach(folder => Directory.Delete(folder, true));
+        }
+    }
+
+    [CollectionDefinition("ca005")]
+    public class Ca005Collection : ICollectionFixture<TemporaryFolders>
+    {
     }
 }

@@ -13,6 +13,7 @@ namespace QustomActions64.Tests
     /// back; the database it makes is dropped after. The reader and writer passwords are those the
     /// logging service's own tests give its roles.
     /// </summary>
+    [Collection("ca005")]
     public class LoggingSetupTests : IDisposable
     {
         private readonly string _logFolder = Path.Combine(ProgramData, "Garvovex", "Sense", "Log");

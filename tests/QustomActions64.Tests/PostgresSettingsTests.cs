@@ -7,6 +7,7 @@ using static QustomActions64.Tests.Host;
 namespace QustomActions64.Tests
 {
     /// <summary>The actions that edit the repository database's postgresql.conf and pg_hba.conf.</summary>
+    [Collection("ca005")]
     public class PostgresSettingsTests
     {
         [Fact]
