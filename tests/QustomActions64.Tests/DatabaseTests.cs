@@ -46,9 +46,14 @@ namespace QustomActions64.Tests
             var properties = new[] {"POSTGRESQL_DIR=" + PgBin, "POSTGRESQL_SUPERUSER=postgres", "POSTGRESQL_DB_DIR=" + databaseDir};
             if (Environment.UserName == "root")
             {
-                // initdb refuses to run as root: the runner runs the action as the postgres user.
-                Run("chown", "postgres " + folder);
-                var output = Run("runuser", $"-u postgres -- env PATH={Environment.GetEnvironmentVariable("PATH")} mono {Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MsiRunner.exe")} InitDB " + string.Join(" ", properties));
+                // initdb refuses to run as root: the runner runs the action as the postgres user, from a copy that user can read.
+                var runner = Directory.CreateDirectory(Path.Combine(folder, "runner")).FullName;
+                foreach (var file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Concat(new[] {Path.Combine(Repository, "stubs", "cmd", "cmd")}))
+                {
+                    File.Copy(file, Path.Combine(runner, Path.GetFileName(file)));
+                }
+                Run("chown", "-R postgres " + folder);
+                var output = Run("runuser", $"-u postgres -- env PATH={runner}:/usr/bin:/bin mono {runner}/MsiRunner.exe InitDB " + string.Join(" ", properties));
                 Assert.True(output.Contains("InitDB returned Success"), output);
             }
             else
