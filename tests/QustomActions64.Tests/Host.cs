@@ -53,9 +53,9 @@ namespace QustomActions64.Tests
         }
 
         /// <summary>Runs SQL as the superuser and returns the rows, one line each.</summary>
-        public static string Psql(string sql)
+        public static string Psql(string sql, string database = "postgres")
         {
-            return Run(PgBin + "psql", $"-h localhost -p {PgPort} -U postgres -d postgres -Atc \"{sql}\"", "PGPASSWORD", PgPassword).Trim();
+            return Run(PgBin + "psql", $"-h localhost -p {PgPort} -U postgres -d {database} -Atc \"{sql}\"", "PGPASSWORD", PgPassword).Trim();
         }
 
         public static string Run(string program, string arguments, params string[] environment)
