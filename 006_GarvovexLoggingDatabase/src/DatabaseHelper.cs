@@ -597,17 +597,9 @@ namespace Garvovex.Logging.Database
                     {
                         using (var fileStream = File.Open(temporaryFile, FileMode.Create, System.IO.FileAccess.Write))
                         {
-                            var keepReading = true;
-                            while (keepReading)
-                            {
-                                while (networkStream.DataAvailable)
-                                {
-                                    networkStream.CopyTo(fileStream);
-                                }
-
-                                System.Threading.Thread.Sleep(1000);
-                                keepReading = networkStream.DataAvailable;
-                            }
+                            // Read until the exporter closes the connection: it sends its data
+                            // only after a pause, so waiting for data to be available loses it.
+                            networkStream.CopyTo(fileStream);
 
                             fileStream.Flush();
                         }

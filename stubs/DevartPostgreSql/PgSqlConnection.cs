@@ -12,6 +12,7 @@ namespace Devart.Data.PostgreSql
 
         public PgSqlConnection(string connectionString)
         {
+            ConnectionString = connectionString;
             Inner = new NpgsqlConnection(connectionString);
             Inner.StateChange += (s, e) => StateChange?.Invoke(this, e);
         }
@@ -21,7 +22,8 @@ namespace Devart.Data.PostgreSql
         public bool LocalFailover { get; set; }
         public ConnectionState State => Inner.State;
         public string Database => Inner.Database;
-        internal string ConnectionString => Inner.ConnectionString;
+        /// <summary>As given, password included (Npgsql drops it from its own copy once open).</summary>
+        internal string ConnectionString { get; }
 
         /// <summary>Opening a connection that is already open does nothing.</summary>
         public void Open()

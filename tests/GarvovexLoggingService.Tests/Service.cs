@@ -1,5 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
 using Garvovex.Logging.Common;
 using Garvovex.Logging.Service;
 using Npgsql;
@@ -33,18 +39,106 @@ namespace Garvovex.Logging.Service.Tests
 
         public int Run(out string output, params string[] args)
         {
+            var run = Start(args);
+            run.Join();
+            output = run.Output;
+            return run.ExitCode;
+        }
+
+        /// <summary>Starts QLService.Main on a thread of its own, its console output kept apart.</summary>
+        public Running Start(params string[] args)
+        {
             QLCommon.ConfigurationFactory(QLCommon.EventServerFactory(), QLCommon.SystemInformationFactory(), ConfigFile);
-            var console = Console.Out;
-            var writer = new StringWriter();
-            Console.SetOut(writer);
-            try
+            return new Running(args);
+        }
+
+        public sealed class Running
+        {
+            private readonly StringWriter _output = new StringWriter();
+            private readonly TextWriter _console;
+            private readonly Thread _thread;
+
+            internal Running(string[] args)
             {
-                return QLService.Main(args);
+                _console = TextWriter.Synchronized(_output);
+                _thread = new Thread(() =>
+                {
+                    var previous = Console.Out;
+                    Console.SetOut(_console);
+                    try
+                    {
+                        ExitCode = QLService.Main(args);
+                    }
+                    finally
+                    {
+                        Console.SetOut(previous);
+                    }
+                });
+                _thread.Start();
             }
-            finally
+
+            public int ExitCode { get; private set; } = -1;
+
+            public string Output
             {
-                Console.SetOut(console);
-                output = writer.ToString();
+                get { lock (_console) return _output.ToString(); }
+            }
+
+            public void Join() => Assert.True(_thread.Join(TimeSpan.FromMinutes(2)), "still running: " + Output);
+
+            public void WaitFor(string text)
+            {
+                Service.WaitFor(() => Output.Contains(text) || !_thread.IsAlive, text + " in " + Output);
+                Assert.True(Output.Contains(text), $"exited with {ExitCode} before {text}: {Output}");
+            }
+
+            /// <summary>What CTRL-C does to a standalone run: the service's console cancel handler is called.</summary>
+            public void PressCtrlC()
+            {
+                if (!_thread.IsAlive) return;
+                var handlers = ((Delegate)typeof(Console).GetField("cancel_event", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).GetInvocationList();
+                var handler = handlers.Last(h => h.Target is QLService);
+                var args = (ConsoleCancelEventArgs)Activator.CreateInstance(typeof(ConsoleCancelEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { ConsoleSpecialKey.ControlC }, null);
+                handler.DynamicInvoke(null, args);
+                Join();
+            }
+        }
+
+        public static void WaitFor(Func<bool> condition, string what)
+        {
+            var until = DateTime.UtcNow.AddSeconds(30);
+            while (!condition())
+            {
+                Assert.True(DateTime.UtcNow < until, "timed out waiting for " + what);
+                Thread.Sleep(200);
+            }
+        }
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>Sets settings of the config file, as an administrator would edit it.</summary>
+        public void SetSettings(params string[] keysAndValues)
+        {
+            var text = File.ReadAllText(ConfigFile);
+            for (int i = 0; i < keysAndValues.Length; i += 2)
+            {
+                text = Regex.Replace(text, "<add key\\s*=\\s*\"" + keysAndValues[i] + "\" value=\"[^\"]*\"", "<add key=\"" + keysAndValues[i] + "\" value=\"" + keysAndValues[i + 1] + "\"");
+            }
+            // Written by another process, as an administrator's edit is: Mono refuses a write from
+            // this process while the running service of this process reads the file.
+            var edited = ConfigFile + ".edited";
+            File.WriteAllText(edited, text);
+            using (var copy = System.Diagnostics.Process.Start("cp", $"\"{edited}\" \"{ConfigFile}\""))
+            {
+                copy.WaitForExit();
+                Assert.Equal(0, copy.ExitCode);
             }
         }
 
@@ -70,7 +164,7 @@ namespace Garvovex.Logging.Service.Tests
                 $"SELECT localtimestamp - interval '{hoursAgo} hours', 'INFO', 'test', 'host', 'proc', '{{}}' FROM generate_series(1, {count})");
         }
 
-        public long Count(string table) => (long)Scalar($"SELECT count(*) FROM public.{table}");
+        public long Count(string table, string where = "true") => (long)Scalar($"SELECT count(*) FROM public.{table} WHERE {where}");
 
         public object Scalar(string sql, string database = null)
         {

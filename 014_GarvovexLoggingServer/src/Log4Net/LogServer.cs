@@ -128,7 +128,12 @@ namespace Garvovex.Logging.Server.Log4Net
 
             ChannelServices.RegisterChannel(_remotingServiceChannel, false);
 
-            RemotingConfiguration.RegisterWellKnownServiceType(new WellKnownServiceTypeEntry(typeof(RemoteSink), "GarvovexLoggingSink", WellKnownObjectMode.Singleton));
+            // Registered once per process: the sink stays registered while the channel comes and
+            // goes, and Mono refuses a second registration of the same URI.
+            if (!Array.Exists(RemotingConfiguration.GetRegisteredWellKnownServiceTypes(), entry => entry.ObjectUri == "GarvovexLoggingSink"))
+            {
+                RemotingConfiguration.RegisterWellKnownServiceType(new WellKnownServiceTypeEntry(typeof(RemoteSink), "GarvovexLoggingSink", WellKnownObjectMode.Singleton));
+            }
             return true;
         }
 
