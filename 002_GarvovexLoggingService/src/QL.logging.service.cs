@@ -204,8 +204,15 @@ namespace Garvovex.Logging.Service
             Logger.Log(QLLoggerLevel.INFO, $"{nameof(QLService)}::{nameof(OnStart)} called!");
 
             // Asks the service control manager for one extra second so that SetupService, which
-            // may initialise the database, does not trip the start timeout.
-            RequestAdditionalTime(1000);
+            // may initialise the database, does not trip the start timeout. Mono's service host
+            // has no such timeout and does not implement the request.
+            try
+            {
+                RequestAdditionalTime(1000);
+            }
+            catch (NotImplementedException)
+            {
+            }
 
             if (!SetupService())
             {

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
-using System.Net.Sockets;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
-using System.Text;
 using Garvovex.Logging.Common;
 using Garvovex.Logging.Common.Utility;
 using log4net.Appender;
@@ -32,25 +30,9 @@ namespace Garvovex.Logging.Service.Tests
             return running;
         }
 
-        /// <summary>One frame of the TCP intake: encoding byte, entry count, length, tab-separated lines.</summary>
-        private ulong SendFrame(params string[] lines)
-        {
-            using (var client = new TcpClient("127.0.0.1", _tcpPort))
-            using (var stream = client.GetStream())
-            using (var writer = new BinaryWriter(stream))
-            {
-                var body = Encoding.UTF8.GetBytes(string.Concat(Array.ConvertAll(lines, l => l + "\n")));
-                writer.Write((byte)8);
-                writer.Write((ulong)lines.Length);
-                writer.Write((ulong)body.Length);
-                writer.Write(body);
-                writer.Flush();
-                return new BinaryReader(stream).ReadUInt64();
-            }
-        }
+        private ulong SendFrame(params string[] lines) => Service.SendFrame(_tcpPort, lines);
 
-        private static string Entry(string logger, string payload) =>
-            string.Join("\t", DateTime.Now.ToString("s"), "2", "host1", "proc1", "42", logger, "7", "16", payload);
+        private static string Entry(string logger, string payload) => Service.Entry(logger, payload);
 
         [Fact]
         public void Tcp_intake_stores_the_frame_entries_and_answers_the_count()

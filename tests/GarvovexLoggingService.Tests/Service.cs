@@ -28,12 +28,14 @@ namespace Garvovex.Logging.Service.Tests
         public static readonly string Password = Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres";
         public const string ReaderPassword = "logging-reader", WriterPassword = "logging-writer";
 
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "gvlog-" + Guid.NewGuid().ToString("N"));
+        public readonly string Folder;
         public readonly string DbName = "gvlog_" + Guid.NewGuid().ToString("N").Substring(0, 12);
         public string ConfigFile => Path.Combine(Folder, "GarvovexCentralizedLogging.config");
 
-        public Service()
+        /// <param name="folder">Where the config file is; a folder of the test's own, deleted after.</param>
+        public Service(string folder = null)
         {
+            Folder = folder ?? Path.Combine(Path.GetTempPath(), "gvlog-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
         }
 
@@ -113,6 +115,26 @@ namespace Garvovex.Logging.Service.Tests
                 Thread.Sleep(200);
             }
         }
+
+        /// <summary>One frame of the TCP intake: encoding byte, entry count, length, tab-separated lines.</summary>
+        public static ulong SendFrame(int port, params string[] lines)
+        {
+            using (var client = new TcpClient("127.0.0.1", port))
+            using (var stream = client.GetStream())
+            using (var writer = new BinaryWriter(stream))
+            {
+                var body = System.Text.Encoding.UTF8.GetBytes(string.Concat(Array.ConvertAll(lines, l => l + "\n")));
+                writer.Write((byte)8);
+                writer.Write((ulong)lines.Length);
+                writer.Write((ulong)body.Length);
+                writer.Write(body);
+                writer.Flush();
+                return new BinaryReader(stream).ReadUInt64();
+            }
+        }
+
+        public static string Entry(string logger, string payload) =>
+            string.Join("\t", DateTime.Now.ToString("s"), "2", "host1", "proc1", "42", logger, "7", "16", payload);
 
         public static int FreePort()
         {
