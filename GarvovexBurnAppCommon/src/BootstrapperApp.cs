@@ -455,7 +455,6 @@ namespace Garvovex.Burn.App.Common
         protected override void OnProgress(ProgressEventArgs args)
         {
             base.OnProgress(args);
-            ProgressHandler.OnProgress(args.OverallPercentage);
             if (_cancelled)
             {
                 args.Result = Result.Cancel;

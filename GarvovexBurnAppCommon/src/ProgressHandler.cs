@@ -13,7 +13,6 @@ namespace Garvovex.Burn.App.Common
     public class ProgressHandler
     {
         private readonly IMessageHelper _messageHelper;
-        private readonly IEngine _engine;
         private readonly IBurnLogger _logger;
         private readonly IFeatureHandler _featureHandler;
         private readonly IResourceHandler _resourceHandler;
@@ -23,7 +22,6 @@ namespace Garvovex.Burn.App.Common
         public ProgressHandler(IMessageHelper messageHelper, IEngine engine, IBurnLogger logger, IFeatureHandler featureHandler, IResourceHandler resourceHandler, string productName, string installedVersion)
         {
             _messageHelper = messageHelper;
-            _engine = engine;
             _logger = logger;
             _featureHandler = featureHandler;
             _resourceHandler = resourceHandler;
@@ -31,19 +29,12 @@ namespace Garvovex.Burn.App.Common
             _installedVersion = installedVersion;
         }
 
-        public int Percentage { get; private set; }
-
         public string CurrentPackage { get; private set; }
 
         public void OnExecutePackageBegin(string packageId)
         {
             CurrentPackage = _featureHandler != null && _featureHandler.FeatureSets.ContainsKey(packageId) ? _featureHandler.FeatureSets[packageId].DisplayName : packageId;
             _logger.AppendToLog("{0} {1}: running package {2}", _productName, _installedVersion, CurrentPackage);
-        }
-
-        public void OnProgress(int overallPercentage)
-        {
-            Percentage = overallPercentage;
         }
 
         /// <summary>

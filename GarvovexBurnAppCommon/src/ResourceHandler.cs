@@ -10,14 +10,12 @@ namespace Garvovex.Burn.App.Common
     {
         private readonly IBootstrapperApp _bootstrapperApp;
         private readonly ResourceRetriever _baseRetriever;
-        private readonly StreamHelper _streamHelper;
         private readonly ResourceRetriever _productRetriever;
 
         public ResourceHandler(IBootstrapperApp bootstrapperApp, ResourceRetriever baseRetriever, StreamHelper streamHelper, ResourceRetriever productRetriever)
         {
             _bootstrapperApp = bootstrapperApp;
             _baseRetriever = baseRetriever;
-            _streamHelper = streamHelper;
             _productRetriever = productRetriever;
         }
 

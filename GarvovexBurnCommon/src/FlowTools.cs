@@ -23,7 +23,6 @@ namespace Garvovex.Burn.Common
         public FlowTools(IBootstrapperApp bootstrapperApp, List<string> localAddresses)
         {
             _bootstrapperApp = bootstrapperApp;
-            LocalAddresses = localAddresses;
             SystemDependencyManager = new SystemDependencyManager(message => BurnLogger?.AppendToLog(message));
             FileSystemManager = new FileSystemManager();
             ProgramRunner = new ProgramRunner();
@@ -42,8 +41,6 @@ namespace Garvovex.Burn.Common
             FileDataAccess = new FileDataAccess();
             IsolatedStorageManager = new IsolatedStorageManager();
         }
-
-        public List<string> LocalAddresses { get; }
 
         public IBootstrapperApp BootstrapperApp => _bootstrapperApp;
 

@@ -24,7 +24,6 @@ namespace BurnAppSense.Tests
             Assert.True(validator.Validate(RemoveAll, Display.None, LaunchAction.Install, ResumeType.None, false, null));
             var failure = Assert.Throws<CommandValidationFailedException>(() => validator.Validate(RemoveAll, Display.None, LaunchAction.Install, ResumeType.None, true, null));
             Assert.Equal("Command removeall only supports to be used when started during uninstall", failure.Message);
-            Assert.Equal("OnlyValidIfUninstallValidator", failure.ValidatorName);
         }
 
         [Fact]

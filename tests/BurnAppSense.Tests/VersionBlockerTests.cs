@@ -30,7 +30,6 @@ namespace BurnAppSense.Tests
             var error = blocker.BlockIfSharedPersistenceSpecificVersion(new Version("2.5"));
 
             Assert.Equal("Sense cannot be upgraded from version 2.5 with shared persistence by this installer. Upgrade manually as the documentation describes.", error.Message);
-            Assert.Equal(BootstrapperApplicationErrorTypes.SelfServiceBlocked, error.ErrorType);
             Assert.Equal((ExitCodes)BalExitCodes.ERROR_BACKEND_PRESENT_GENERIC, error.ExitCode);
             Assert.Null(blocker.BlockIfSharedPersistenceSpecificVersion(new Version("3.0")));
             Assert.Null(Blocker(Display.Embedded, Condition("3.0")).BlockIfSharedPersistenceSpecificVersion(new Version("2.5")));
@@ -45,9 +44,7 @@ namespace BurnAppSense.Tests
             var oldCentralNode = blocker.BlockIfSynchronousPersistenceSpecificVersionOrRimNode(new Version("2.0"), centralNode: true);
 
             Assert.StartsWith("Sense version 4.0 on a rim node", rimNode.Message);
-            Assert.Equal(BootstrapperApplicationErrorTypes.RimNodeDisallowed, rimNode.ErrorType);
             Assert.StartsWith("Sense cannot be upgraded from version 2.0 with synchronized persistence", oldCentralNode.Message);
-            Assert.Equal(BootstrapperApplicationErrorTypes.RimNodeDisallowed, oldCentralNode.ErrorType);
             Assert.Null(blocker.BlockIfSynchronousPersistenceSpecificVersionOrRimNode(new Version("3.1"), centralNode: true));
             Assert.Null(Blocker(Display.Embedded).BlockIfSynchronousPersistenceSpecificVersionOrRimNode(new Version("1.0"), centralNode: false));
         }

@@ -6,12 +6,6 @@ namespace Garvovex.Burn.Common.CommandLine
     {
         public CommandValidationFailedException(string validatorName, ICommandEntity commandEntity, string message) : base(message)
         {
-            ValidatorName = validatorName;
-            CommandEntity = commandEntity;
         }
-
-        public string ValidatorName { get; }
-
-        public ICommandEntity CommandEntity { get; }
     }
 }

@@ -6,7 +6,6 @@ namespace Garvovex.Burn.Common.CommandLine
     /// </summary>
     public interface ICommandValidator
     {
-        string Name { get; }
         bool Validate(ICommandEntity commandEntity, params object[] objects);
     }
 }

@@ -10,11 +10,8 @@ namespace Garvovex.Burn.Common.DataCollection
     /// </summary>
     public class DataClientFactory : IDataClientFactory
     {
-        private readonly IBurnLogger _logger;
-
         public DataClientFactory(IBurnLogger logger)
         {
-            _logger = logger;
         }
 
         public IDataClient CreateDataClient(IFetchable credential)

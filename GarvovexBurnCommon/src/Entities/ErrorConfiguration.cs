@@ -11,13 +11,10 @@ namespace Garvovex.Burn.Common.Entities
         public ErrorConfiguration(string message, BootstrapperApplicationErrorTypes errorType, ExitCodes exitCode)
         {
             Message = message;
-            ErrorType = errorType;
             ExitCode = exitCode;
         }
 
         public string Message { get; }
-
-        public BootstrapperApplicationErrorTypes ErrorType { get; }
 
         public ExitCodes ExitCode { get; }
     }

@@ -13,12 +13,10 @@ namespace Garvovex.Burn.Common.Helpers
     public class ConnectionTester : IDbConnectionTester
     {
         private const string DatabaseDoesNotExist = "3D000";
-        private readonly IResourceHandler _resourceHandler;
         private readonly IValidationManager _validationManager;
 
         public ConnectionTester(IResourceHandler resourceHandler, IValidationManager validationManager)
         {
-            _resourceHandler = resourceHandler;
             _validationManager = validationManager;
         }
 

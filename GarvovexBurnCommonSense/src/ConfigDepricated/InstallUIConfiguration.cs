@@ -10,18 +10,10 @@ namespace Garvovex.Burn.Common.Sense.ConfigDepricated
         public InstallUIConfiguration(IResourceHandler resourceHandler, bool skipValidation, string hostName, ProductConfiguration productConfiguration, string databaseDumpFilePath, List<string> localAddresses)
         {
             ResourceHandler = resourceHandler;
-            SkipValidation = skipValidation;
-            HostName = hostName;
             ProductConfiguration = productConfiguration;
-            DatabaseDumpFilePath = databaseDumpFilePath;
-            LocalAddresses = localAddresses;
         }
 
         public IResourceHandler ResourceHandler { get; }
-        public bool SkipValidation { get; }
-        public string HostName { get; set; }
-        public string DatabaseDumpFilePath { get; }
-        public List<string> LocalAddresses { get; }
         public PrerequisiteConfiguration PrerequisiteConfiguration { get; set; } = new PrerequisiteConfiguration();
         public SharedPersistenceUiConfiguration SharedPersistenceUiConfiguration { get; set; } = new SharedPersistenceUiConfiguration();
         public ProgressUIConfiguration ProgressUiConfiguration { get; set; } = new ProgressUIConfiguration();

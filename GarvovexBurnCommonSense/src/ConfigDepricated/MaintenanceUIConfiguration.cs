@@ -8,13 +8,9 @@ namespace Garvovex.Burn.Common.Sense.ConfigDepricated
     {
         public MaintenanceUIConfiguration(IResourceHandler resourceHandler, ProductConfiguration productConfiguration, bool skipValidation)
         {
-            ResourceHandler = resourceHandler;
             ProductConfiguration = productConfiguration;
-            SkipValidation = skipValidation;
         }
 
-        public IResourceHandler ResourceHandler { get; }
-        public bool SkipValidation { get; }
         public PrerequisiteConfiguration PrerequisiteConfiguration { get; set; } = new PrerequisiteConfiguration();
         public GeneralErrorUIConfiguration GeneralErrorUiConfiguration { get; set; } = new GeneralErrorUIConfiguration();
         public ProgressUIConfiguration ProgressUiConfiguration { get; set; } = new ProgressUIConfiguration();

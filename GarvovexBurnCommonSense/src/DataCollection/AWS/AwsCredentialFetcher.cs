@@ -11,11 +11,8 @@ namespace Garvovex.Burn.Common.Sense.DataCollection.AWS
     /// </summary>
     public class AwsCredentialFetcher
     {
-        private readonly HttpClient _restClient;
-
         public AwsCredentialFetcher(HttpClient restClient)
         {
-            _restClient = restClient;
         }
 
         public Task<IFetchable> GetAwsQueueCredentialAsync()

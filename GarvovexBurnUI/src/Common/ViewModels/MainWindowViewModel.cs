@@ -12,14 +12,12 @@ namespace Garvovex.Burn.UI.Common.ViewModels
     public class MainWindowViewModel : INotifyPropertyChanged
     {
         private readonly FlowTools _flowTools;
-        private readonly IMessageHelper _messageHelper;
         private object _currentView;
         private bool _exitEnabled = true;
 
         public MainWindowViewModel(FlowTools flowTools, IMessageHelper messageHelper)
         {
             _flowTools = flowTools;
-            _messageHelper = messageHelper;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
