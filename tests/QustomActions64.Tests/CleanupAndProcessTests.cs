@@ -18,10 +18,9 @@ namespace QustomActions64.Tests
         {
             // The product's data folder is shared with whatever else runs here: it is set aside and put back.
             var garvovex = Path.Combine(ProgramData, "Garvovex");
-            var setAside = garvovex + ".ca005-" + Guid.NewGuid().ToString("N");
             var appGuid = "ca005-" + Guid.NewGuid().ToString("N");
-            if (Directory.Exists(garvovex)) Directory.Move(garvovex, setAside);
-            try
+            using (new SetAside(garvovex))
+            using (new SetAside(Path.Combine(ProgramData, appGuid)))
             {
                 Directory.CreateDirectory(Path.Combine(garvovex, "Sense", "Log"));
                 File.WriteAllText(Path.Combine(garvovex, "Sense", "Log", "a.log"), "log");
@@ -35,12 +34,6 @@ namespace QustomActions64.Tests
                 summary.Load(Path.Combine(ProgramData, appGuid, "ProgramDataCleanupResults.xml"));
                 Assert.Equal("2", summary.SelectSingleNode("//FileDeletionSuccessCount").InnerText);
                 Assert.Equal("0", summary.SelectSingleNode("//DirectoryDeletionErrorCount").InnerText);
-            }
-            finally
-            {
-                if (Directory.Exists(garvovex)) Directory.Delete(garvovex, true);
-                if (Directory.Exists(setAside)) Directory.Move(setAside, garvovex);
-                if (Directory.Exists(Path.Combine(ProgramData, appGuid))) Directory.Delete(Path.Combine(ProgramData, appGuid), true);
             }
         }
 

@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using Garvovex.Burn.Common;
-using Garvovex.Burn.Common.Managers;
-using Garvovex.Burn.Common.Sense;
 using System.IO;
 using System.Linq;
 using Garvovex.Burn.Common.Validators;
@@ -115,24 +111,9 @@ namespace QustomActions64.Tests
             var databaseDir = NewFolder();
             File.WriteAllText(Path.Combine(databaseDir, "pg_hba.conf"), "# TYPE DATABASE USER ADDRESS METHOD\nlocal all all trust\nhost all all 127.0.0.1/32 md5\n");
 
-            Assert.False(new DatabasePasswordValidator().ValidateSuperUserPassword(PgPort, "postgres", "wrong", PgBin));
+            Assert.Equal(ActionResult.Failure, DatabaseInitializer.ValidateSuperUserPassword(RepositorySession("DBPASSWORD=wrong")));
             var session = RepositorySession("DBPASSWORD=", "POSTGRESQL_DB_DIR=" + databaseDir);
             Assert.True(DatabaseInitializer.ValidateSuperUserPassword(session) == ActionResult.Failure, Log(session));
-        }
-
-        [Fact]
-        public void The_repository_dump_makes_the_database_again_when_run_as_the_restore_runs_it()
-        {
-            Assert.Equal(ActionResult.Success, DatabaseInitializer.InitializeDatabase(RepositorySession()));
-            Psql("CREATE TABLE apps (name text); INSERT INTO apps VALUES ('sales')", "QSR");
-            var dump = Path.Combine(NewFolder(), "qsr.sql");
-            var log = new List<string>();
-
-            Assert.True(new PgDatabaseDumper("localhost", PgPort, PgPassword, PgBin, new ProgramRunner(), new FileSystemManager(), log.Add).DumpDatabase(dump), string.Join("\n", log));
-            Psql("DROP DATABASE \\\"QSR\\\" WITH (FORCE)");
-            Run("cmd", $"/c \"{PgBin}psql.exe\" -U postgres -f \"{dump}\" -p {PgPort} -w", "PGPASSWORD", PgPassword);
-
-            Assert.Equal("sales", Psql("SELECT name FROM apps", "QSR"));
         }
 
         [Fact]

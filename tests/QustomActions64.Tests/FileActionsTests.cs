@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Xml;
@@ -15,13 +16,17 @@ namespace QustomActions64.Tests
     public class FileActionsTests : IDisposable
     {
         private readonly string _senseData = Path.Combine(ProgramData, "Garvovex", "Sense");
+        private readonly SetAside[] _files;
+
+        public FileActionsTests()
+        {
+            _files = new[] {"Host.cfg", "ServiceUserCredential.bin", "InitialServiceClusterConfiguration.xml", "ForceCreateServiceCluster"}
+                .Select(file => new SetAside(Path.Combine(_senseData, file))).ToArray();
+        }
 
         public void Dispose()
         {
-            foreach (var file in new[] {"Host.cfg", "ServiceUserCredential.bin", "InitialServiceClusterConfiguration.xml", "ForceCreateServiceCluster"})
-            {
-                File.Delete(Path.Combine(_senseData, file));
-            }
+            foreach (var file in _files) file.Dispose();
         }
 
         [Fact]
@@ -70,7 +75,6 @@ namespace QustomActions64.Tests
         {
             Directory.CreateDirectory(_senseData);
             var marker = Path.Combine(_senseData, "ForceCreateServiceCluster");
-            File.Delete(marker);
 
             Assert.Equal(ActionResult.Success, DatabaseInitializer.WriteSharedPersistenceSettingsToConfig(Session("CENTRALREPOSITORY=1",
                 "SHAREDROOTFOLDER=/srv/sense", "STATICCONTENTROOT=/srv/sense/static", "ARCHIVEDLOGSROOT=/srv/sense/logs", "APPSROOT=/srv/sense/apps", "CREATESERVICECLUSTER=1")));

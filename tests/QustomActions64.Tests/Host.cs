@@ -79,6 +79,32 @@ namespace QustomActions64.Tests
         }
     }
 
+    /// <summary>
+    /// Moves what stands at a path of the product's data folder aside; when disposed, deletes what
+    /// the test left there and puts it back.
+    /// </summary>
+    internal sealed class SetAside : IDisposable
+    {
+        private readonly string _path;
+        private readonly string _aside;
+
+        public SetAside(string path)
+        {
+            _path = path;
+            _aside = path + ".ca005-" + Guid.NewGuid().ToString("N");
+            if (Directory.Exists(path)) Directory.Move(path, _aside);
+            if (File.Exists(path)) File.Move(path, _aside);
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(_path)) Directory.Delete(_path, true);
+            File.Delete(_path);
+            if (Directory.Exists(_aside)) Directory.Move(_aside, _path);
+            if (File.Exists(_aside)) File.Move(_aside, _path);
+        }
+    }
+
     /// <summary>Deletes the temporary folders once the tests, all in one collection, are done.</summary>
     public sealed class TemporaryFolders : IDisposable
     {

@@ -17,19 +17,19 @@ namespace QustomActions64.Tests
     public class LoggingSetupTests : IDisposable
     {
         private readonly string _logFolder = Path.Combine(ProgramData, "Garvovex", "Sense", "Log");
-        private readonly string _setAside = Path.Combine(ProgramData, "Garvovex", "Sense", "Log.ca005-" + Guid.NewGuid().ToString("N"));
         private readonly string _service = Path.Combine(Repository, "002_GarvovexLoggingService", "bin", "Debug", "net48", "GarvovexLoggingService.exe");
+
+        private readonly SetAside _setAside;
 
         public LoggingSetupTests()
         {
-            if (Directory.Exists(_logFolder)) Directory.Move(_logFolder, _setAside);
+            _setAside = new SetAside(_logFolder);
         }
 
         public void Dispose()
         {
             Psql("DROP DATABASE IF EXISTS \\\"QLogs\\\" WITH (FORCE)");
-            if (Directory.Exists(_logFolder)) Directory.Delete(_logFolder, true);
-            if (Directory.Exists(_setAside)) Directory.Move(_setAside, _logFolder);
+            _setAside.Dispose();
         }
 
         [Fact]

@@ -18,11 +18,11 @@ namespace QustomActions64.Tests
             File.WriteAllText(Path.Combine(folder, "pg_hba.conf"), "local all all trust\n");
 
             Assert.Equal(ActionResult.Success, DatabaseInitializer.ConfigureDbServiceListener(Session("PG_CONFIG_LOCATION=" + folder,
-                "DBLISTENADDRESSES=10.0.0.5", "DBIPRANGE=10.0.0.0/24, 192.168.1.0/24", "DBMAXCONNECTIONS=300")));
+                "DBLISTENADDRESSES=127.0.0.1", "DBIPRANGE=127.0.0.1/32, ::1/128", "DBMAXCONNECTIONS=300")));
 
-            Assert.Equal(new[] {"shared_buffers = 128MB", "", "listen_addresses = 'localhost,10.0.0.5'", "max_connections = 300"},
+            Assert.Equal(new[] {"shared_buffers = 128MB", "", "listen_addresses = 'localhost,127.0.0.1'", "max_connections = 300"},
                 File.ReadAllLines(Path.Combine(folder, "postgresql.conf")));
-            Assert.Equal("local all all trust\n\nhost\tall\tall\t10.0.0.0/24\tmd5\nhost\tall\tall\t192.168.1.0/24\tmd5",
+            Assert.Equal("local all all trust\n\nhost\tall\tall\t127.0.0.1/32\tmd5\nhost\tall\tall\t::1/128\tmd5",
                 File.ReadAllText(Path.Combine(folder, "pg_hba.conf")));
         }
 
@@ -38,11 +38,11 @@ namespace QustomActions64.Tests
             var repository = Path.Combine(ProgramData, "Garvovex", "Sense", "Repository");
             var oldFolder = Path.Combine(repository, "PostgreSQL", "9.3");
             var newFolder = Path.Combine(repository, "PostgreSQL", "9.6");
-            try
+            using (new SetAside(repository))
             {
                 Directory.CreateDirectory(oldFolder);
                 Directory.CreateDirectory(newFolder);
-                File.WriteAllText(Path.Combine(oldFolder, "pg_hba.conf"), "host all all 10.0.0.0/24 md5\n");
+                File.WriteAllText(Path.Combine(oldFolder, "pg_hba.conf"), "host all all 127.0.0.1/32 md5\n");
                 File.WriteAllText(Path.Combine(oldFolder, "postgresql.conf"), "port = 4432\nlisten_addresses = '*'\nssl = on\nssl_cert_file = 'server.crt'\n");
                 File.WriteAllText(Path.Combine(oldFolder, "server.crt"), "certificate");
                 File.WriteAllText(Path.Combine(newFolder, "pg_hba.conf"), "local all all trust\n");
@@ -50,13 +50,9 @@ namespace QustomActions64.Tests
 
                 Assert.Equal(ActionResult.Success, DatabaseInitializer.CopyPostgresSettings(Session()));
 
-                Assert.Equal("host all all 10.0.0.0/24 md5\n", File.ReadAllText(Path.Combine(newFolder, "pg_hba.conf")));
+                Assert.Equal("host all all 127.0.0.1/32 md5\n", File.ReadAllText(Path.Combine(newFolder, "pg_hba.conf")));
                 Assert.Equal(new[] {"port = 4432", "listen_addresses = '*'", "ssl = on", "ssl_cert_file = 'server.crt'"}, File.ReadAllLines(Path.Combine(newFolder, "postgresql.conf")));
                 Assert.Equal("certificate", File.ReadAllText(Path.Combine(newFolder, "server.crt")));
-            }
-            finally
-            {
-                Directory.Delete(repository, true);
             }
         }
     }
