@@ -17,11 +17,30 @@ namespace Garvovex.Burn.WF.Common.Upgrade
     using System.Windows.Markup;
     using System.Xml.Serialization;
     using Garvovex.Burn.Common;
+    using Garvovex.Burn.Common.UI;
+    using Garvovex.Burn.Common.UI.Windows;
+    using Garvovex.Burn.Common.UI.Windows.Screens;
+    using Garvovex.Burn.Common.UI.Windows.Screens.ConfigurationUI;
+    using Garvovex.Burn.Common.UI.Windows.Screens.Installation;
+    using Garvovex.Burn.Common.UI.Windows.Screens.Maintenance;
+    using Garvovex.Burn.Common.UI.Windows.Screens.SelfServiceContinuation;
+    using Garvovex.Burn.Common.UI.Windows.ViewMessaging.Messages;
+    using Garvovex.Burn.Common.WF;
+    using Garvovex.Burn.Common.WF.Activities;
+    using Garvovex.Burn.Common.WF.Logging;
+    using Garvovex.Burn.Common.WF.Upgrade;
     using Garvovex.Burn.WF.Common.Upgrade;
+    using Garvovex.Burn.Common.WF.Upgrade.WorkItems;
     using Garvovex.Burn.Common.Sense;
+    using Garvovex.Burn.Common.Utilities.IdleCheck;
+    using Garvovex.Burn.Common.Upgrade;
     using Garvovex.Burn.Common.Messaging;
+    using Garvovex.Burn.Common.Utilities;
     using Garvovex.Burn.Common.Sense.Config;
+    using Garvovex.Burn.Common.Utilities.IO;
+    using Garvovex.Burn.Common.Utilities.Extensions;
     using Garvovex.Burn.Common.Config;
+    using Garvovex.Burn.Common.Utilities.Web;
     
     
     public partial class SharedPersistenceUpgradeUIWF : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot {
