@@ -1,3 +1,4 @@
+// Plain stand-in: the usage-data service this class would reach is not rebuilt (see the README).
 using System;
 using Garvovex.Burn.Common.Interfaces;
 
