@@ -393,7 +393,7 @@ namespace Garvovex.Logging.Common.Configuration
 				{
 					System.Xml.Linq.XDocument.Load(copy);
 					var appSettings = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None).AppSettings;
-					return appSettings.Settings.Count >= 0 ? appSettings : null;
+					return appSettings;
 				}
 				finally
 				{
