@@ -597,8 +597,7 @@ namespace Garvovex.Logging.Database
                     {
                         using (var fileStream = File.Open(temporaryFile, FileMode.Create, System.IO.FileAccess.Write))
                         {
-                            // Read until the exporter closes the connection: it sends its data
-                            // only after a pause, so waiting for data to be available loses it.
+                            // Read until the exporter closes the connection.
                             networkStream.CopyTo(fileStream);
 
                             fileStream.Flush();

@@ -3,7 +3,7 @@
 // the original driver have no counterpart and are never raised here.
 namespace Devart.Common
 {
-    public enum DumpMode { All, Schema, Data }
+    public enum DumpMode { Data }
 }
 
 namespace Devart.Data

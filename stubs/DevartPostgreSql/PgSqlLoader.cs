@@ -7,7 +7,7 @@ using Npgsql;
 
 namespace Devart.Data.PostgreSql
 {
-    public enum PgSqlLoaderMode { Text, Binary }
+    public enum PgSqlLoaderMode { Binary }
 
     public class PgSqlLoaderErrorEventArgs : EventArgs
     {

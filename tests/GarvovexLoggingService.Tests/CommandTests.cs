@@ -5,6 +5,7 @@ using Xunit;
 namespace Garvovex.Logging.Service.Tests
 {
     /// <summary>The command-line jobs, each through QLService.Main as the start command runs it.</summary>
+    [Collection("Logging service")]
     public class CommandTests
     {
         [Fact]
@@ -39,7 +40,7 @@ namespace Garvovex.Logging.Service.Tests
                 var code = service.Setup(out var output);
                 Assert.True(code == 0, output);
                 Assert.Contains("Successfully executed database setup", output);
-                Assert.Equal("qlogs_writer", service.Scalar($"SELECT pg_get_userbyid(datdba) FROM pg_database WHERE datname = '{service.DbName}'", "postgres"));
+                Assert.Equal("qlogs_writer", service.Scalar("SELECT pg_get_userbyid(datdba) FROM pg_database WHERE datname = $1", "postgres", service.DbName));
                 Assert.Equal(1L, service.Scalar("SELECT count(*) FROM pg_roles WHERE rolname = 'qlogs_reader' AND rolcanlogin", "postgres"));
                 Assert.Equal("0.7", service.Scalar("SELECT value FROM public.settings WHERE name = 'version'"));
                 Assert.Equal(0L, service.Count("log_entries"));

@@ -14,6 +14,7 @@ using Xunit;
 namespace Garvovex.Logging.Service.Tests
 {
     /// <summary>The running service (standalone), on ports of its own, stopped with CTRL-C.</summary>
+    [Collection("Logging service")]
     public class RuntimeTests
     {
         private readonly int _tcpPort = Service.FreePort(), _remotingPort = Service.FreePort();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -183,16 +184,20 @@ namespace Garvovex.Logging.Service.Tests
         public void AddEntries(string table, int count, int hoursAgo)
         {
             Scalar($"INSERT INTO public.{table} (entry_timestamp, entry_level, logger, process_host, process_name, payload) " +
-                $"SELECT localtimestamp - interval '{hoursAgo} hours', 'INFO', 'test', 'host', 'proc', '{{}}' FROM generate_series(1, {count})");
+                "SELECT localtimestamp - make_interval(hours => $1), 'INFO', 'test', 'host', 'proc', '{}' FROM generate_series(1, $2)", null, hoursAgo, count);
         }
 
         public long Count(string table, string where = "true") => (long)Scalar($"SELECT count(*) FROM public.{table} WHERE {where}");
 
-        public object Scalar(string sql, string database = null)
+        /// <param name="values">The values of $1, $2, ... in the SQL.</param>
+        public object Scalar(string sql, string database = null, params object[] values) => Query(database ?? DbName, sql, values);
+
+        public static object Query(string database, string sql, params object[] values)
         {
-            using (var connection = new NpgsqlConnection($"Host={Host};Port={Port};Username={User};Password={Password};Database={database ?? DbName};Pooling=false"))
+            using (var connection = new NpgsqlConnection($"Host={Host};Port={Port};Username={User};Password={Password};Database={database};Pooling=false"))
             using (var command = new NpgsqlCommand(sql, connection))
             {
+                foreach (var value in values) command.Parameters.Add(new NpgsqlParameter { Value = value });
                 connection.Open();
                 return command.ExecuteScalar();
             }
@@ -200,9 +205,44 @@ namespace Garvovex.Logging.Service.Tests
 
         public void Dispose()
         {
-            Scalar($"SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = '{DbName}'", "postgres");
+            Scalar("SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = $1", "postgres", DbName);
             Scalar($"DROP DATABASE IF EXISTS \"{DbName}\"", "postgres");
             Directory.Delete(Folder, true);
         }
+    }
+
+    /// <summary>
+    /// The roles that setup makes are cluster-wide: after the tests those that were not there before
+    /// are dropped, and those that were get their passwords back.
+    /// </summary>
+    public sealed class LoggingRoles : IDisposable
+    {
+        private static readonly string[] Roles = { "qlogs_reader", "qlogs_writer", "qlogs_users" };
+        private readonly Dictionary<string, object> _passwords = new Dictionary<string, object>();
+
+        public LoggingRoles()
+        {
+            foreach (var role in Roles)
+            {
+                // No row gives null; a role without a password gives DBNull.
+                var password = Service.Query("postgres", "SELECT rolpassword FROM pg_authid WHERE rolname = $1", role);
+                if (password != null) _passwords[role] = password;
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (var role in Roles)
+            {
+                Service.Query("postgres", _passwords.TryGetValue(role, out var password)
+                    ? (string)Service.Query("postgres", "SELECT format('ALTER ROLE %I PASSWORD %L', $1::text, $2::text)", role, password)
+                    : "DROP ROLE IF EXISTS " + role);
+            }
+        }
+    }
+
+    [CollectionDefinition("Logging service")]
+    public class LoggingServiceCollection : ICollectionFixture<LoggingRoles>
+    {
     }
 }

@@ -9,16 +9,20 @@ namespace Garvovex.Logging.Service.Tests
     /// The built service as its start commands run it: `mono GarvovexLoggingService.exe <command>` and
     /// mono-service. These use the machine's own config folder, which is set aside and put back.
     /// </summary>
+    [Collection("Logging service")]
     public sealed class ServiceHostTests : IDisposable
     {
         private static readonly string LogFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Garvovex", "Sense", "Log");
         private readonly string _setAside = LogFolder + ".gvlog-" + Guid.NewGuid().ToString("N");
         private readonly string _exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GarvovexLoggingService.exe");
         private readonly Service _service;
+        /// <summary>The outermost folder above the log folder that the test makes, deleted after.</summary>
+        private readonly string _made;
 
         public ServiceHostTests()
         {
             if (Directory.Exists(LogFolder)) Directory.Move(LogFolder, _setAside);
+            for (var folder = Path.GetDirectoryName(LogFolder); !Directory.Exists(folder); folder = Path.GetDirectoryName(folder)) _made = folder;
             _service = new Service(LogFolder);
         }
 
@@ -26,6 +30,7 @@ namespace Garvovex.Logging.Service.Tests
         {
             _service.Dispose();
             if (Directory.Exists(_setAside)) Directory.Move(_setAside, LogFolder);
+            if (_made != null) Directory.Delete(_made, true);
         }
 
         private static string Run(string program, string arguments)
