@@ -16,8 +16,8 @@ using Xunit;
 namespace AppDistributionService.Tests
 {
     /// <summary>
-    /// The app events through the broker, and the distribution steps behind 010's licence check
-    /// (the licence stand-in always refuses, so 010 hands out no deployment).
+    /// The app events through the broker: with 010, whose licence stand-in always refuses so it
+    /// hands out no deployment, and behind its licence check, into the tenant stand-in.
     /// </summary>
     [Collection(AppDistributionCollection.Name)]
     public class AppDistributionJobTests
@@ -49,6 +49,30 @@ namespace AppDistributionService.Tests
             await _fixture.Qrs(HttpMethod.Delete, $"app/{appId}");
 
             await WaitForOutput($"Processing delete notification for app {appId}", "No deployments, thus gracefully terminating Unpublish app flow");
+        }
+
+        [Fact]
+        public async Task AppUpdateEvent_BehindTheLicence_PutsTheAppIntoTheDeploymentsCollection()
+        {
+            var appId = Guid.NewGuid();
+            await _fixture.Qrs(HttpMethod.Post, "app", App(appId, "Margins"));
+
+            await _fixture.Qrs(HttpMethod.Put, $"app/{appId}", App(appId, "Margins 2"));
+
+            await WaitForTenant(async () => (await _fixture.AppsInCollection("Sales")).Contains(appId.ToString()));
+        }
+
+        [Fact]
+        public async Task AppDeleteEvent_BehindTheLicence_TakesTheAppOutOfTheDeploymentsCollections()
+        {
+            var appId = Guid.NewGuid();
+            await _fixture.Qrs(HttpMethod.Post, "app", App(appId, "Costs"));
+            await _fixture.Qrs(HttpMethod.Put, $"app/{appId}", App(appId, "Costs 2"));
+            await WaitForTenant(async () => (await _fixture.AppsInCollection("Sales")).Contains(appId.ToString()));
+
+            await _fixture.Qrs(HttpMethod.Delete, $"app/{appId}");
+
+            await WaitForTenant(async () => !(await _fixture.AppsInCollection("Sales")).Contains(appId.ToString()));
         }
 
         [Fact]
@@ -107,6 +131,19 @@ namespace AppDistributionService.Tests
             }
 
             Assert.Fail($"011 did not log '{first}' then '{then}':\n{_fixture.ServiceOutput}");
+        }
+
+        /// <summary>
+        /// Waits until the tenant stand-in holds what the condition asks.
+        /// </summary>
+        private static async Task WaitForTenant(Func<Task<bool>> condition)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!await condition())
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "The tenant stand-in's collections did not change as the event asks");
+                await Task.Delay(200);
+            }
         }
     }
 }
