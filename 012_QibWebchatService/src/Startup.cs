@@ -95,7 +95,12 @@ namespace QibWebchatService
         public void ConfigureServices(IServiceCollection services)
         {
             services.AddMvc(options => options.EnableEndpointRouting = false);
-            services.AddApiVersioning(options => options.ReportApiVersions = true);
+            // API versioning 5 versions only [ApiController] controllers unless UseApiBehavior is off.
+            services.AddApiVersioning(options =>
+            {
+                options.ReportApiVersions = true;
+                options.UseApiBehavior = false;
+            });
             services.AddVersionedApiExplorer(options => options.GroupNameFormat = "'v'V");
             services.AddSwaggerGen(options =>
             {

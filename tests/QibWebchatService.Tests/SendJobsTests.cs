@@ -78,6 +78,15 @@ namespace QibWebchatService.Tests
         }
 
         [Fact]
+        public async Task SwaggerDocumentListsTheSendRoutes()
+        {
+            var document = JObject.Parse(await _qib.Client.GetStringAsync("/swagger/v1/swagger.json"));
+
+            Assert.NotNull(document["paths"]["/v{version}/Send/message"]);
+            Assert.NotNull(document["paths"]["/v{version}/Send/CheckStatus"]);
+        }
+
+        [Fact]
         public async Task RequestsWithoutTheUserHeaderAreForbidden()
         {
             var message = _qib.Request(HttpMethod.Post, "/v1/send/message", null);
