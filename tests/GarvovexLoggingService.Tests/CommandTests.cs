@@ -83,7 +83,8 @@ namespace Garvovex.Logging.Service.Tests
                 service.SetupEnabled();
                 var code = service.Run(out var output, "version");
                 Assert.True(code == 0, code + ": " + output);
-                Assert.Contains("Schema version of the centralized Logging database", output);
+                Assert.Matches(@"Version of the centralized Logging database which established connection is: \d+\.\d+", output);
+                Assert.Contains("Schema version of the centralized Logging database which established connection is: 0.7", output);
             }
         }
 
