@@ -392,7 +392,7 @@ namespace Garvovex.QustomActions64
 					Log("Database '" + dbName + "' already exists, will use existing database.");
 					return ActionResult.SkipRemainingActions;
 				}
-				else if (linesWithError == 0)
+				else if (linesWithError == 0 && exitCode == 0)
 				{
 					return ActionResult.Success;
 				}
