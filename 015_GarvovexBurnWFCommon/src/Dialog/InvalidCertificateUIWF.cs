@@ -531,7 +531,7 @@ namespace Garvovex.Burn.WF.Common.Dialog {
                 }
             }
             if (((isReference == false) 
-                        && (expressionText == "Configuration.ValidationMessageEntities.Any(x => x.MessageType == Burn.Common.Enums.MessageTypeEnum.ERROR) ? Burn.Common.Enums.VisibilityEnum.Disabled : Burn.Common.Enums.VisibilityEnum.Visible")))
+                        && (expressionText == "Configuration.ValidationMessageEntities.Any(x => x.MessageType == Burn.Common.Enums.MessageTypeEnum.Error) ? Burn.Common.Enums.VisibilityEnum.Disabled : Burn.Common.Enums.VisibilityEnum.Visible")))
             {
                 if (InvalidCertificateUIWF.InvalidCertificateUIWF_TypedDataContext1_ForReadOnly.Validate(locations, true, 0))
                 {

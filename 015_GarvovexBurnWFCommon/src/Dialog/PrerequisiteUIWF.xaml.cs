@@ -470,7 +470,7 @@ namespace Garvovex.Burn.WF.Common.Dialog
                 return true;
             }
             if (((isReference == false) 
-                        && ((expressionText == "Configuration.ValidationMessageEntities.Any(x => x.MessageType == Burn.Common.Enums.MessageTypeEnum.ERROR) ? Burn.Common.Enums.VisibilityEnum.Disabled : Burn.Common.Enums.VisibilityEnum.Visible") 
+                        && ((expressionText == "Configuration.ValidationMessageEntities.Any(x => x.MessageType == Burn.Common.Enums.MessageTypeEnum.Error) ? Burn.Common.Enums.VisibilityEnum.Disabled : Burn.Common.Enums.VisibilityEnum.Visible") 
                         && PrerequisiteUIWF_TypedDataContext1_ForReadOnly.Validate(locations, true, 0))))
             {
                 expressionId = 10;
