@@ -41,6 +41,18 @@ namespace BelmeBex.Tests
         public void ServiceUnderMonoServiceRunsTheStopSequenceOnStartAndLogsItsStop()
         {
             var folder = NewEventLogFolder();
+            try
+            {
+                RunsTheStopSequenceAndLogsItsStop(folder);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        private static void RunsTheStopSequenceAndLogsItsStop(string folder)
+        {
             var lockFile = Path.Combine(folder, "service.lock");
             // CodeBase, not Location: the test runner may run a shadow copy.
             var exe = new Uri(typeof(BelmeBexService).Assembly.CodeBase).LocalPath;
@@ -67,15 +79,23 @@ namespace BelmeBex.Tests
         [Fact]
         public void StoppedServiceWithoutProcessIsSkippedWithoutAStopRequest()
         {
-            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + NewEventLogFolder());
-            var eventLog = new EventLog {Source = "BelmeBexTests", Log = "BelmeBexTestsLog"};
-            var helper = new ServiceProcessHelper(eventLog, new ServiceMessages());
-            var services = new RecordingServicesHelper(ServiceControllerStatus.Stopped);
-            typeof(ServiceProcessHelper).GetField("_servicesHelper", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .SetValue(helper, services.GetTransparentProxy());
+            var folder = NewEventLogFolder();
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + folder);
+            try
+            {
+                var eventLog = new EventLog {Source = "BelmeBexTests", Log = "BelmeBexTestsLog"};
+                var helper = new ServiceProcessHelper(eventLog, new ServiceMessages());
+                var services = new RecordingServicesHelper(ServiceControllerStatus.Stopped);
+                typeof(ServiceProcessHelper).GetField("_servicesHelper", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .SetValue(helper, services.GetTransparentProxy());
 
-            Assert.True(helper.StopService("GarvovexSenseEngineService", 0));
-            Assert.Empty(services.StopRequests);
+                Assert.True(helper.StopService("GarvovexSenseEngineService", 0));
+                Assert.Empty(services.StopRequests);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
 
         /// <summary>
