@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.ServiceProcess;
 using System.Text;
 using System.Threading;
@@ -251,10 +252,22 @@ namespace Garvovex.Logging.Service
         private void HandleEarlyTermination(object data, ConsoleCancelEventArgs args)
         {
             Logger.Log(QLLoggerLevel.INFO, "Received early termination request");
+            // Mono's default CTRL-C termination is Environment.Exit(58): it raises ProcessExit, then
+            // suspends every other thread, which Mono never finishes while two threads wait on one
+            // monitor, as the idle threads of its Remoting server pool do for 20 s after the Remoting
+            // intake's connections close. The process ends once the ProcessExit handlers have run,
+            // as Windows ends it, with the status the console asked for.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                AppDomain.CurrentDomain.ProcessExit += (sender, e) => _exit(Environment.ExitCode);
+            }
             // Cancelling releases the wait in RunService; the handler leaves args.Cancel false, so
             // the console's default CTRL-C termination still proceeds.
             _cancellationTokenSource.Cancel();
         }
+
+        [DllImport("libc")]
+        private static extern void _exit(int status);
 
         // -------------------------------------------------
         // RunStandaloneService
