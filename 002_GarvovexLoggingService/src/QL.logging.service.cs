@@ -243,7 +243,7 @@ namespace Garvovex.Logging.Service
             // after the log server and agents have been deactivated.
             TeardownService();
 
-            _cancellationTokenSource.Cancel();
+            _cancellationTokenSource?.Cancel();
         }
 
         // -------------------------------------------------
