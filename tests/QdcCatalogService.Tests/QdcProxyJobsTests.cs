@@ -40,6 +40,17 @@ namespace QdcCatalogService.Tests
         }
 
         [Fact]
+        public async Task UserInstallAndDataConnectionsSentByTheCallerAreReplaced()
+        {
+            var response = await _qdc.Client.SendAsync(_qdc.Get($"/v1/qdc/catalog?qsUserName=bob&qsInstallId=other&connectionGUIDs={QdcFixture.Sales}", Alice));
+
+            var answer = JsonNode.Parse(await response.Content.ReadAsStringAsync());
+            Assert.Equal(Alice, (string)answer["query"]["qsUserName"]);
+            Assert.Equal(QdcFixture.ServiceClusterId, (string)answer["query"]["qsInstallId"]);
+            Assert.Equal(new[] { "Sales", "Orders", "Stock" }, answer["entries"].AsArray().Select(e => (string)e["name"]));
+        }
+
+        [Fact]
         public async Task AnExpiredCatalogSessionIsRenewedAndTheCallRetried()
         {
             Assert.Equal(HttpStatusCode.OK, (await _qdc.Client.SendAsync(_qdc.Get("/v1/qdc/catalog", Alice))).StatusCode);

@@ -87,11 +87,11 @@ namespace QdcCatalogService.Controllers
 			// Forward Http Request from user to backend qdc service
 			NameValueCollection queryString = HttpUtility.ParseQueryString(HttpContext.Request.QueryString.ToUriComponent());
 
-			queryString.Add("qsInstallId", (string.IsNullOrEmpty(_overwrites?.InstallId) ? centralNode.ServiceCluster.Id.ToString() : _overwrites.InstallId));
-			queryString.Add("qsUserName", userName);
-			queryString.Add("connectionGUIDs", (string.IsNullOrEmpty(_overwrites?.DataConnections) ? string.Join(",", dataConnections.Select(dc => dc.Id).ToArray()) : _overwrites.DataConnections));
+			queryString.Set("qsInstallId", (string.IsNullOrEmpty(_overwrites?.InstallId) ? centralNode.ServiceCluster.Id.ToString() : _overwrites.InstallId));
+			queryString.Set("qsUserName", userName);
+			queryString.Set("connectionGUIDs", (string.IsNullOrEmpty(_overwrites?.DataConnections) ? string.Join(",", dataConnections.Select(dc => dc.Id).ToArray()) : _overwrites.DataConnections));
 
-			var qdcServerTarget = new Uri(config.Server, config.Server.AbsolutePath + "/" + path + "?" + queryString);
+			var qdcServerTarget = new Uri(config.Server, config.Server.AbsolutePath.TrimEnd('/') + "/" + (path ?? string.Empty).TrimStart('/', '\\') + "?" + queryString);
 
 			Func<Uri, string, Task<HttpResponseMessage>> qdcCall = async (qdcUri, authCookie) =>
 			{
@@ -103,15 +103,18 @@ namespace QdcCatalogService.Controllers
 					AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate,
 					AllowAutoRedirect = false
 				};
-				var client = new HttpClient(handler);
-				client.DefaultRequestHeaders.Add("Cookie", authCookie);
-				return await client.GetAsync(qdcUri);
+				using (var client = new HttpClient(handler))
+				{
+					client.DefaultRequestHeaders.Add("Cookie", authCookie);
+					return await client.GetAsync(qdcUri);
+				}
 			};
 
 			var retryCount = 1;
 			while (retryCount >= 0)
 			{
 				var response = qdcCall(qdcServerTarget, config.Cookie);
+				using (response.Result)
 				switch (response.Result.StatusCode)
 				{
 					case HttpStatusCode.OK:
