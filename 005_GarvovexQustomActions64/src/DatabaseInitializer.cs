@@ -107,6 +107,7 @@ namespace Garvovex.QustomActions64
 		public static ActionResult InitDB(Session session)
 		{
 			MsiHelper msiHelper = new MsiHelper(session);
+			string passwordFile = string.Empty;
 
 			try
 			{
@@ -116,7 +117,6 @@ namespace Garvovex.QustomActions64
 				string superPass = msiHelper.GetProperty("DBPASSWORD", true);
 
 				int exitCode = -1;
-				string passwordFile = string.Empty;
 
 				if (!string.IsNullOrEmpty(superPass))
 				{
@@ -193,6 +193,10 @@ namespace Garvovex.QustomActions64
 			}
 			catch (System.Exception e)
 			{
+				if (!string.IsNullOrEmpty(passwordFile))
+				{
+					try { File.Delete(passwordFile); } catch { }
+				}
 				msiHelper.WriteLogEntry(e.ToString());
 				return ActionResult.Failure;
 			}
