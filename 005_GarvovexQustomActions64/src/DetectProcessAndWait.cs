@@ -167,7 +167,7 @@ namespace Garvovex.QustomActions64
                 Log(win32Exception.NativeErrorCode == 6
                     ? "The handle is not valid. It has probably been closed. Detection will be run again."
                     : $"win32Exception.NativeErrorCode: {win32Exception.NativeErrorCode}");
-                return false;
+                return true;
             }
             catch (Exception exception)
             {
