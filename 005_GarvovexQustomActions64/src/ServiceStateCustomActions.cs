@@ -149,10 +149,10 @@ namespace Garvovex.QustomActions64
             {
                 try
                 {
-                    // The && short-circuits: after the first failure, the remaining services are
-                    // no longer started. Their names are still logged as succeeded.
-                    returnValue = returnValue && RunStartService(msiHelper, service, userSid, startDependentServices);
-                    logger.AppendToLog("Succeeded starting the service {0}", service);
+                    // Every service is attempted; any failure makes the overall result false.
+                    var started = RunStartService(msiHelper, service, userSid, startDependentServices);
+                    returnValue = returnValue && started;
+                    logger.AppendToLog(started ? "Succeeded starting the service {0}" : "Failed to start the service {0}", service);
                 }
                 catch (System.Exception)
                 {
@@ -187,9 +187,9 @@ namespace Garvovex.QustomActions64
             try
             {
                 handleServiceStartResults = HandleStartupResults(msiHelper, logger, serviceName, servicesHelper, startRecursively);
-                // Returns true even when HandleServiceStart recorded dependent-service failures;
-                // those results are never passed to HandleErrors.
-                return true;
+                // Dependent-service failures recorded by HandleServiceStart are passed to
+                // HandleErrors below.
+                if (handleServiceStartResults.Count == 0) return true;
             }
             catch (Exception e)
             {
