@@ -247,9 +247,9 @@ namespace Garvovex.Logging.Database
 						_logger.Log(QLLoggerLevel.Trace, $"OnDBSizeCheck Database Size: {dbSize} Last Trim: {lastTrimAttempt}");
 
 						// The elapsed time is measured against the clock matching the parsed
-						// value's Kind, so a stored local time is compared with local now and any
-						// other Kind with UTC now.
-						if (lastTrimAttempt.Kind == DateTimeKind.Local
+						// value's Kind, so a stored UTC time is compared with UTC now and any
+						// other Kind, including an unspecified one, with local now.
+						if (lastTrimAttempt.Kind != DateTimeKind.Utc
 							? DateTime.Now.Subtract(lastTrimAttempt).TotalMilliseconds > minWait
 							: DateTime.UtcNow.Subtract(lastTrimAttempt).TotalMilliseconds > minWait)
 						{
