@@ -305,6 +305,12 @@ namespace Garvovex.Logging.Database
             // get the needed schema version...
             Version requiredVersion = _qlogsDB.RequiredSchemaVersion();
 
+            if (currentVersion.CompareTo(requiredVersion) > 0)
+            {
+                return new LogOperationResult(LogResultCode.ErrorVersionInvalid, string.Format(CultureInfo.InvariantCulture,
+                    "Schema version {0} is newer than the required version {1}", currentVersion, requiredVersion));
+            }
+
             _logger.Log(QLLoggerLevel.Info, string.Format("Migrating database from version: {0} to version {1}", currentVersion, requiredVersion));
 
             result = _qlogsDB.PreMigrate(currentVersion);
@@ -339,6 +345,8 @@ namespace Garvovex.Logging.Database
                       {
                           // migrate the current version to the next one...
                           var nextVersion = _qlogsDB.NextSchemaVersion(currentVersion);
+                          continueEvent.Reset();
+                          stepFailed = true;
                           // The callback can run on another thread. It writes stepFailed first and
                           // then sets the event, and Wait() is what makes that write visible to
                           // this thread.
@@ -354,9 +362,8 @@ namespace Garvovex.Logging.Database
                               {
                                   stepFailed = false;
                               }
-                              // The event is never reset, so after the first pending step later
-                              // Wait() calls return at once, and stepFailed from the earlier
-                              // callback may be the value read.
+                              // The event is reset before each step, so Wait() returns only once
+                              // this step's callback has written stepFailed.
                               continueEvent.Set();
                           });
                           // A step that returns Success synchronously skips the wait. Any result

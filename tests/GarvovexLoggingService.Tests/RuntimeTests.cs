@@ -36,6 +36,27 @@ namespace Garvovex.Logging.Service.Tests
         private static string Entry(string logger, string payload) => Service.Entry(logger, payload);
 
         [Fact]
+        public void Start_on_a_database_of_a_newer_schema_fails_and_leaves_the_database_alone()
+        {
+            using (var service = new Service())
+            {
+                service.SetupEnabled();
+                service.Scalar("UPDATE public.settings SET value = '9.9' WHERE name = 'version'");
+                var running = service.Start("standalone");
+                try
+                {
+                    Service.WaitFor(() => running.ExitCode != -1, "the start to end");
+                }
+                finally
+                {
+                    running.PressCtrlC();
+                }
+                Assert.Equal(774, running.ExitCode);
+                Assert.Equal("9.9", service.Scalar("SELECT value FROM public.settings WHERE name = 'version'"));
+            }
+        }
+
+        [Fact]
         public void Tcp_intake_stores_the_frame_entries_and_answers_the_count()
         {
             using (var service = new Service())
