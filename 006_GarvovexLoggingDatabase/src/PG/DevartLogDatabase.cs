@@ -1001,7 +1001,7 @@ namespace Garvovex.Logging.Database.PG
                 }
                 finally
                 {
-                    if (_connectOnDemand) { Disconnect(); }
+                    if (_connectOnDemand) { sqlCommand_.Connection.Close(); sqlCommand_.Connection.Dispose(); }
                 }
             }
         }
@@ -1059,7 +1059,7 @@ namespace Garvovex.Logging.Database.PG
                     {
                         reader.Close();
                     }
-                    if (_connectOnDemand) { Disconnect(); }
+                    if (_connectOnDemand) { sqlCommand_.Connection.Close(); sqlCommand_.Connection.Dispose(); }
                 }
             }
         }
@@ -1285,13 +1285,19 @@ namespace Garvovex.Logging.Database.PG
         private LogOperationResult CreateSQLCommand(string sql, out PgSqlCommand sqlCommand, int cmdTimeout = 30)
         {
             sqlCommand = null;
-            if (_connectOnDemand) // connect on demand (default) - same behavior when persistent connection states is b - broken, d - disconnected
+            if (_connectOnDemand) // connect on demand (default) - a dedicated connection so the shared loader connection is left untouched
             {
-                LogOperationResult result = Connect(); // verify the connection is opened
-                if (LogOperationResult.Success != result)
+                var connection = new PgSqlConnection(GetConnectionString()) { LocalFailover = true };
+                LogOperationResult result = CreateSQLCommand(connection, sql, out sqlCommand, cmdTimeout);
+                if (LogOperationResult.Success == result)
                 {
-                    return result;
+                    _databaseName = connection.Database;
                 }
+                else
+                {
+                    connection.Dispose();
+                }
+                return result;
             }
 
             return CreateSQLCommand(_dbConnection, sql, out sqlCommand, cmdTimeout);
