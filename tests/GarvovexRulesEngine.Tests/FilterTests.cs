@@ -16,14 +16,14 @@ namespace GarvovexRulesEngine.Tests
             new Document { Name = "Report", Owner = "dave", Stream = new Stream { Name = "Finance" } },
         };
 
-        static string[] Filter(Engine engine, User user, out bool translatable)
+        static string[] Filter(Engine engine, User user, out bool translatable, Document[] documents = null)
         {
             var globals = GlobalsCreator.CreateForFilterEvaluation("user", user, new ExampleEnvironment(), 1);
             translatable = engine.RuleEngine.EvaluateExpression(engine.Settings, globals, typeof(Document), Rules.Read, out var expression);
             // Invoked lambdas are inlined, so a query provider can translate the filter.
             Assert.DoesNotContain("Invoke", expression.ToString());
             var filter = Assert.IsType<Expression<Func<Document, bool>>>(expression, exactMatch: false);
-            return Documents.AsQueryable().Where(filter).Select(d => d.Name).ToArray();
+            return (documents ?? Documents).AsQueryable().Where(filter).Select(d => d.Name).ToArray();
         }
 
         [Fact]
@@ -49,6 +49,19 @@ namespace GarvovexRulesEngine.Tests
 
             Assert.Equal(new[] { "Notes" }, Filter(engine, new User { UserId = "bob" }, out var translatable));
             Assert.True(translatable);
+        }
+
+        [Fact]
+        public void EmptyUnderANegatedConditionTestsTheReferenceAndKeepsItsFilter()
+        {
+            var unfiled = new[] { Documents[0], Documents[1], new Document { Name = "Report", Owner = "dave" } };
+            var engine = new Engine(Rules.Rule("not an unfiled report", "Document_*", "!(resource.stream.empty() and resource.name = \"Report\")", Rules.Read));
+
+            Assert.Equal(new[] { "Plan", "Notes" }, Filter(engine, new User { UserId = "bob" }, out _, unfiled));
+
+            engine = new Engine(Rules.Rule("not a private plan", "Document_*", "!(resource.stream[name = \"Public\"].empty() and resource.name = \"Plan\")", Rules.Read));
+
+            Assert.Equal(new[] { "Notes", "Report" }, Filter(engine, new User { UserId = "bob" }, out _));
         }
 
         [Fact]

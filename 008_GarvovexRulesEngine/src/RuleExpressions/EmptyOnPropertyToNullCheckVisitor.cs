@@ -28,9 +28,9 @@ namespace Garvovex.RulesEngine.RuleExpressions
                 }
             }
 
-            // Other unary nodes are returned without visiting their children, so nothing beneath
-            // them is rewritten by this visitor.
-            return node;
+            // Other unary nodes have their children visited, so Any() calls beneath them are
+            // rewritten by this visitor.
+            return base.VisitUnary(node);
         }
 
         protected override Expression VisitMethodCall(MethodCallExpression node)
@@ -44,7 +44,7 @@ namespace Garvovex.RulesEngine.RuleExpressions
                 }
             }
 
-            return node;
+            return base.VisitMethodCall(node);
         }
 
         /// <summary>
@@ -88,7 +88,10 @@ namespace Garvovex.RulesEngine.RuleExpressions
                 }
             }
 
-            if (methodCallExpression != null)
+            // Only projections qualify: a Where over the one-element array keeps its predicate,
+            // which a plain null check of the reference would drop.
+            if (methodCallExpression != null && methodCallExpression.Arguments.Count > 1
+                && (methodCallExpression.Method.Name == "Select" || methodCallExpression.Method.Name == "SelectMany"))
             {
                 newArrayExpression = methodCallExpression.Arguments[0] as NewArrayExpression;
                 if (newArrayExpression != null)
