@@ -31,7 +31,7 @@ namespace Garvovex.RulesEngine.RuleExpressions
         {
             // Handles a.Equals(b) on strings where one side is an enum member (possibly via
             // ToString or ToUpper) and the other side is a constant string.
-            if (node.Method.Name == "Equals" && node.Object.Type == typeof(string)
+            if (node.Method.Name == "Equals" && node.Object != null && node.Object.Type == typeof(string)
                 && node.Arguments.Count > 0 && node.Arguments[0].Type == typeof(string))
             {
                 MemberExpression objectMemberExpression = this.GetMemberAccessEnumExpression(node.Object);
@@ -153,7 +153,7 @@ namespace Garvovex.RulesEngine.RuleExpressions
                     if (anyExpression != null && enumerableExpression != null)
                     {
                         MethodCallExpression bodyEqualsMethod = anyExpression.Body as MethodCallExpression;
-                        if (bodyEqualsMethod != null && bodyEqualsMethod.Arguments.Count > 0)
+                        if (bodyEqualsMethod != null && bodyEqualsMethod.Method.Name == "Equals" && bodyEqualsMethod.Arguments.Count > 0)
                         {
                             ConstantExpression selectConstantExpression = bodyEqualsMethod.Arguments[0] as ConstantExpression;
 
