@@ -25,7 +25,7 @@ namespace Garvovex.RulesEngine.RuleExpressions
         {
             if (node.Method.Name == "Equals" || node.Method.Name == "StartsWith")
             {
-                if (node.Object.Type == typeof(string) && node.Arguments.Count > 1 
+                if (node.Object != null && node.Object.Type == typeof(string) && node.Arguments.Count > 1 
                     && node.Arguments[0].Type == typeof(string) && node.Arguments[1].Type == typeof(StringComparison))
                 {
                     ConstantExpression comparer = node.Arguments[1] as ConstantExpression;
