@@ -95,9 +95,8 @@ namespace Garvovex.RulesEngine.RuleExpressions
 
             if (nodeType == ExpressionType.Or || nodeType == ExpressionType.OrElse)
             {
-                // Unlike the And branch, the type is not checked here; a non-bool constant in an
-                // Or would throw on the cast.
-                if (constantLeft != null)
+                // As in the And branch, only bool constants are folded here.
+                if (constantLeft != null && constantLeft.Type == typeof(bool))
                 {
                     if ((bool)constantLeft.Value == false)
                     {
@@ -108,7 +107,7 @@ namespace Garvovex.RulesEngine.RuleExpressions
                         return constantLeft;
                     }
                 }
-                else if (constantRight != null)
+                else if (constantRight != null && constantRight.Type == typeof(bool))
                 {
                     if ((bool)constantRight.Value == false)
                     {
