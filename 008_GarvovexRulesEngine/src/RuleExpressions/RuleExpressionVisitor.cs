@@ -229,8 +229,8 @@ namespace Garvovex.RulesEngine.RuleExpressions
         case TypeCode.Int32:
         case TypeCode.Int64:
           return Expression.Constant(Expression
-            .Lambda<Func<Func<string, object>, int>>(theExpression, globalsParameter).Compile().Invoke(
-              getGlobalObject));
+            .Lambda<Func<Func<string, object>, object>>(Expression.Convert(theExpression, typeof(object)), globalsParameter).Compile().Invoke(
+              getGlobalObject), t);
         case TypeCode.String:
           var res = Expression
             .Lambda<Func<Func<string, object>, string>>(theExpression, globalsParameter).Compile().Invoke(
@@ -266,12 +266,12 @@ namespace Garvovex.RulesEngine.RuleExpressions
           }
 
           return Expression.Constant(Expression
-            .Lambda<Func<Func<string, object>, object>>(theExpression, globalsParameter).Compile().Invoke(
-              getGlobalObject));
+            .Lambda<Func<Func<string, object>, object>>(Expression.Convert(theExpression, typeof(object)), globalsParameter).Compile().Invoke(
+              getGlobalObject), t);
         default:
           return Expression.Constant(Expression
-            .Lambda<Func<Func<string, object>, object>>(theExpression, globalsParameter).Compile().Invoke(
-              getGlobalObject));
+            .Lambda<Func<Func<string, object>, object>>(Expression.Convert(theExpression, typeof(object)), globalsParameter).Compile().Invoke(
+              getGlobalObject), t);
       }
     }
   }
