@@ -17,7 +17,7 @@ namespace Garvovex.RulesEngine.RuleExpressions
         {
             BinaryExpression test = node.Test as BinaryExpression;
             NewArrayExpression newArrayExpression = node.IfTrue as NewArrayExpression;
-            if (test != null && newArrayExpression != null)
+            if (test != null && test.NodeType == ExpressionType.Equal && newArrayExpression != null)
             {
                 ConstantExpression comparison = test.Right as ConstantExpression;
                 if (comparison != null && comparison.Value == null)
