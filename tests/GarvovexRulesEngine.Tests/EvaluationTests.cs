@@ -13,8 +13,8 @@ namespace GarvovexRulesEngine.Tests
         static readonly Document Plan = new Document { Name = "Plan", Owner = "alice", Stream = new Stream { Name = "Private" } };
         static readonly Document Notes = new Document { Name = "Notes", Owner = "carol", Stream = new Stream { Name = "Public" } };
 
-        static bool Allowed(Engine engine, User user, Document document, long action) =>
-            engine.RuleEngine.Evaluate(engine.Settings, Engine.Globals(user, document), document.GetResourceKey(engine.Settings.ModelRegistry), action, false).Any(r => r.Allowed);
+        static bool Allowed(Engine engine, User user, Document document, long action, bool softEval = false) =>
+            engine.RuleEngine.Evaluate(engine.Settings, Engine.Globals(user, document), document.GetResourceKey(engine.Settings.ModelRegistry), action, softEval).Any(r => r.Allowed);
 
         [Fact]
         public void EvaluateAllowsOnlyWhereARuleForTheResourceAndActionHolds()
@@ -42,6 +42,20 @@ namespace GarvovexRulesEngine.Tests
 
             Assert.True(Allowed(engine, Alice, Notes, Rules.Read));
             Assert.False(Allowed(engine, Alice, Plan, Rules.Read));
+        }
+
+        [Fact]
+        public void SoftEvaluationLetsAnUnsetAttributeMatch()
+        {
+            var engine = new Engine(
+                Rules.Rule("alice's", "Document_*", "resource.owner = \"alice\"", Rules.Read),
+                Rules.Rule("not carol's", "Document_*", "resource.owner != \"carol\"", Rules.Update));
+            var unowned = new Document { Name = "Draft", Stream = new Stream { Name = "Private" } };
+
+            Assert.True(Allowed(engine, Alice, unowned, Rules.Read, softEval: true));
+            Assert.True(Allowed(engine, Alice, unowned, Rules.Update, softEval: true));
+            Assert.False(Allowed(engine, Alice, unowned, Rules.Read));
+            Assert.True(Allowed(new Engine(Rules.Rule("a*", "Document_*", "resource.owner like \"a*\"", Rules.Read)), Alice, unowned, Rules.Read, softEval: true));
         }
 
         [Fact]

@@ -88,11 +88,10 @@ namespace Garvovex.RulesEngine.RuleParsing
 
                         if (softEvalEquals)
                         {
-                            // Or on bool operands is a non-short-circuit logical or, so all three
-                            // calls run; the string equality is still evaluated when a side is
-                            // empty.
-                            return Expression.Or(
-                                Expression.Or(
+                            // OrElse short-circuits, so the string equality is only evaluated
+                            // when both sides are non-empty.
+                            return Expression.OrElse(
+                                Expression.OrElse(
                                     Expression.Call(IsNullOrEmpty, coercedLeft),
                                     Expression.Call(IsNullOrEmpty, coercedRight)),
                                 stringEqualsExpression);
@@ -101,8 +100,8 @@ namespace Garvovex.RulesEngine.RuleParsing
                         {
                             // Both operands must be set; an empty string equals an empty string,
                             // so without this guard two unset values would pass.
-                            return Expression.And(
-                                Expression.And(
+                            return Expression.AndAlso(
+                                Expression.AndAlso(
                                     Negation(Expression.Call(IsNullOrEmpty, coercedLeft)),
                                     Negation(Expression.Call(IsNullOrEmpty, coercedRight))),
                                 stringEqualsExpression);
@@ -186,7 +185,8 @@ namespace Garvovex.RulesEngine.RuleParsing
             {
                 coercedLeft = null;
                 coercedRight = null;
-                Debugger.Break();
+                if (Debugger.IsAttached)
+                    Debugger.Break();
                 return false;
             }
             return true;
@@ -462,9 +462,9 @@ namespace Garvovex.RulesEngine.RuleParsing
             var expression = Expression.Call(_isMatchMethod, coercedStringToCompare, patternExpression,
                 caseSensitive ? Expression.Constant(RegexOptions.None) : Expression.Constant(RegexOptions.IgnoreCase));
             if (!softEval) return expression;
-            return Expression.Or(
-                expression,
-                Expression.Call(IsNullOrEmpty, coercedStringToCompare));
+            return Expression.OrElse(
+                Expression.Call(IsNullOrEmpty, coercedStringToCompare),
+                expression);
         }
 
         public static Expression LikeMethodExpression(Expression stringToCompare, Expression patternExpression,
@@ -489,9 +489,9 @@ namespace Garvovex.RulesEngine.RuleParsing
             var expression = Expression.Call(patternMethod, coercedStringToCompare, patternExpression);
             if (!softEval)
                 return expression;
-            return Expression.Or(
-                expression,
-                Expression.Call(IsNullOrEmpty, coercedStringToCompare));
+            return Expression.OrElse(
+                Expression.Call(IsNullOrEmpty, coercedStringToCompare),
+                expression);
         }
 
         /// <summary>
