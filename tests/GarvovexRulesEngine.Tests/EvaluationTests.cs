@@ -58,6 +58,20 @@ namespace GarvovexRulesEngine.Tests
             Assert.True(Allowed(new Engine(Rules.Rule("a*", "Document_*", "resource.owner like \"a*\"", Rules.Read)), Alice, unowned, Rules.Read, softEval: true));
         }
 
+        // A caller's resource whose attribute is a plain object, not a resource or a collection.
+        public class Author { [SecurityAccessible] public string Name { get; set; } }
+        public class Memo : Document { [SecurityAccessible] public Author Author { get; set; } }
+
+        [Fact]
+        public void AFilterReadsThePropertiesOfAnElementsAttribute()
+        {
+            var engine = new Engine(Rules.Rule("authors", "Memo_*", "!resource[author.name = user.userid].empty()", Rules.Read));
+            var memo = new Memo { Name = "Minutes", Author = new Author { Name = "alice" } };
+
+            Assert.True(Allowed(engine, Alice, memo, Rules.Read));
+            Assert.False(Allowed(engine, Bob, memo, Rules.Read));
+        }
+
         [Fact]
         public void ARuleThatChecksItsOwnPrivilegeIsDeniedNotEndless()
         {

@@ -144,7 +144,7 @@ namespace Garvovex.RulesEngine.RuleParsing
 
                     innerReadExpression = MakePropertyExpressionTree(
                         innerReadExpression,
-                        propReadType,
+                        innerReadExpression.Type,
                         propReadExpr,
                         globalTypes,
                         parameter,
