@@ -23,12 +23,12 @@ namespace Garvovex.RulesEngine.RuleParsing
         }
 
         /// <summary>
-        /// The cast runs before the type test, so a value that is not IEnumerable&lt;object&gt;
-        /// throws instead of returning false. A null value also throws.
+        /// The type test runs before the emptiness test, so a value that is not IEnumerable&lt;object&gt;
+        /// returns false. A null value also returns false.
         /// </summary>
         public static bool IsEmptyCustomPropertyValues(object value)
         {
-            return !((IEnumerable<object>)value).Any() && value is CustomPropertyValueList;
+            return value is IEnumerable<object> values && !values.Any() && value is CustomPropertyValueList;
         }
     }
 }
