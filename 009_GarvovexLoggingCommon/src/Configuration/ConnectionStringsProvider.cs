@@ -317,6 +317,7 @@ namespace Garvovex.Logging.Common.Configuration
                     !string.IsNullOrEmpty(csp.Database) ? csp.Database : "QLogs";
 
                 //Pass the connection string with credentials
+                _connectionStringsSection = _loggingDllConfig.ConnectionStrings;
                 _connectionStringsSection.ConnectionStrings[csp.ConnStrName].ConnectionString = connStrBuilder.ConnectionString + ";";
                 EncryptSection("connectionStrings");
 
