@@ -140,6 +140,19 @@ namespace HybridDeploymentService.Tests
         }
 
         [Fact]
+        public async Task Token_IsNotFound_ForAUserWhoMayNotRead()
+        {
+            using (var scope = _fixture.Host.Services.CreateScope())
+            {
+                var deployment = await Created(scope);
+
+                var result = await _fixture.BehindLicence(scope, "eve").GetToken(deployment.Id);
+
+                Assert.IsType<NotFoundResult>(result);
+            }
+        }
+
+        [Fact]
         public async Task Token_ComesFromTheTenant_AndOpensItsCollections()
         {
             using (var scope = _fixture.Host.Services.CreateScope())

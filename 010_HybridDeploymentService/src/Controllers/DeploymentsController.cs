@@ -48,6 +48,12 @@ namespace HybridDeploymentService.Controllers
         {
             try
             {
+                var deployment = await _deploymentsService.GetFilteredDeployment(id);
+                if (deployment == null)
+                {
+                    return NotFound();
+                }
+
                 // A null token means the deployment does not exist and maps to 404; token failures
                 // map to 400.
                 var token = await _tokenService.GetToken(id);
@@ -168,14 +174,15 @@ namespace HybridDeploymentService.Controllers
                 // The route id overrides any id in the body so authorization and update target the
                 // same record.
                 deployment.Id = id;
+                var existingDeployment = await _deploymentsService.GetDeployment(id);
                 // Authorization runs before the existence check, so unauthorized callers get 403
                 // even for unknown ids.
-                if (!await _authorizationService.IsAuthorized(EntityOperation.Update, deployment))
+                if (!await _authorizationService.IsAuthorized(EntityOperation.Update, existingDeployment ?? new Deployment { Id = id })
+                    || !await _authorizationService.IsAuthorized(EntityOperation.Update, deployment))
                 {
                     return Forbidden();
                 }
 
-                var existingDeployment = await _deploymentsService.GetDeployment(id);
                 if (existingDeployment == null)
                 {
                     _logger.LogError("Can't update {id}, no instance found in database", id);
@@ -252,7 +259,7 @@ namespace HybridDeploymentService.Controllers
                 // client-chosen id gets 200.
                 if (missingId)
                 {
-                    return Created(Url.Action("GET", $"{returnDeployment.Id}").ToLower(), returnDeployment);
+                    return Created(Url.Action("Get", new { id = returnDeployment.Id }).ToLower(), returnDeployment);
                 }
 
                 return Ok(returnDeployment);
