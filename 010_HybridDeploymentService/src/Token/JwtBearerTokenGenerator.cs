@@ -155,14 +155,20 @@ namespace HybridDeploymentService.Token
                         encryptedKeys.PublicKeyEncrypt =Convert.ToBase64String(key.Encrypt(publicKey));
                         var privateKey =  AsymmetricKeyHelper.GetPemFromKey(generatedKeys.Private);
                         encryptedKeys.PrivateKeyEncrypt = Convert.ToBase64String(key.Encrypt(privateKey));
-                        // The plaintext PEM is returned directly, so the freshly generated keys
-                        // are not decrypted again.
+                        // The plaintext PEM is kept unless another instance stored a pair
+                        // first; the stored record read back below decides.
                         keys.PublicKey = publicKey;
                         keys.PrivateKey = privateKey;
                         unitOfWork.AsymmetricKeysEncrypt.Insert(encryptedKeys);
                         // If two instances start on an empty store at the same time, each could
-                        // insert its own pair; callers then use the first record read.
+                        // insert its own pair; the first stored record is read back and used.
                         unitOfWork.SaveChanges();
+                        var storedKeys = unitOfWork.AsymmetricKeysEncrypt.GetAll().GetAwaiter().GetResult().FirstOrDefault();
+                        if (storedKeys != null)
+                        {
+                            keys.PublicKey = key.Decrypt(Convert.FromBase64String(storedKeys.PublicKeyEncrypt));
+                            keys.PrivateKey = key.Decrypt(Convert.FromBase64String(storedKeys.PrivateKeyEncrypt));
+                        }
                     }
                     else
                     {
