@@ -92,13 +92,12 @@ namespace AppDistributionService.Tests
         public async Task Middleware_AnswersAFailedAntiForgeryCheckWithBadRequest()
         {
             var refused = new DefaultHttpContext();
-            var failed = new DefaultHttpContext();
 
             await new ExceptionHandlerMiddleware(context => throw new AntiForgeryException("xrf key mismatch")).InvokeAsync(refused);
-            await new ExceptionHandlerMiddleware(context => throw new InvalidOperationException("other")).InvokeAsync(failed);
 
             Assert.Equal(StatusCodes.Status400BadRequest, refused.Response.StatusCode);
-            Assert.Equal(StatusCodes.Status200OK, failed.Response.StatusCode);
+            // Any other failure goes on to the host, which answers 500.
+            await Assert.ThrowsAsync<InvalidOperationException>(() => new ExceptionHandlerMiddleware(context => throw new InvalidOperationException("other")).InvokeAsync(new DefaultHttpContext()));
         }
 
         private static JObject App(Guid id, string name)

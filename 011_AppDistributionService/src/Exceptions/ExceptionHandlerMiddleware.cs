@@ -35,9 +35,10 @@ namespace AppDistributionService.Exceptions
             }
             catch (Exception ex)
             {
-                // The exception is swallowed, so the response keeps whatever status was already
-                // set, not a 500.
-                _logger.LogError($"Something went wrong: {ex.Message}", ex);
+                // The exception is logged and rethrown, so the host answers with a 500
+                // or aborts a response that has already started.
+                _logger.LogError(ex, "Something went wrong: {Message}", ex.Message);
+                throw;
             }
         }
     }
