@@ -187,17 +187,19 @@ namespace QibWebchatService.Controllers
                         return null;
                     }
 
-                    HttpClient client = new HttpClient(requestHandler);
-                    JObject body = new JObject()
+                    using (HttpClient client = new HttpClient(requestHandler))
                     {
-                        { "message", requestModel.message},
-                        { "userDirectory", userDetails[0] },
-                        { "userID", userDetails[1] },
-                        { "channel", "WEBCHAT"},
-                        { "proxy", await GetValueFromRequest("x-garvovex-proxyid", true) }
-                    };
-                    var data = new StringContent(body.ToString(), Encoding.UTF8, "application/json");
-                    return await client.PostAsync(webchaturi, data);
+                        JObject body = new JObject()
+                        {
+                            { "message", requestModel.message},
+                            { "userDirectory", userDetails[0] },
+                            { "userID", userDetails[1] },
+                            { "channel", "WEBCHAT"},
+                            { "proxy", await GetValueFromRequest("x-garvovex-proxyid", true) }
+                        };
+                        var data = new StringContent(body.ToString(), Encoding.UTF8, "application/json");
+                        return await client.PostAsync(webchaturi, data);
+                    }
                 };
 
                 var uri = new Uri(EngineURL + forwardMessageAPI);
@@ -281,17 +283,19 @@ namespace QibWebchatService.Controllers
                         return null;
                     }
 
-                    HttpClient client = new HttpClient(requestHandler);
-                    JObject body = new JObject()
+                    using (HttpClient client = new HttpClient(requestHandler))
                     {
-                        { "userDirectory", userDetails[0] },
-                        { "userID", userDetails[1] },
-                        { "requestID", await GetValueFromRequest("requestID", false) },
-                        { "host", await GetValueFromRequest("host", false) },
-                        { "proxy", await GetValueFromRequest("x-garvovex-proxyid", true) }
-                    };
-                    var data = new StringContent(body.ToString(), Encoding.UTF8, "application/json");
-                    return await client.PostAsync(webchaturi, data);
+                        JObject body = new JObject()
+                        {
+                            { "userDirectory", userDetails[0] },
+                            { "userID", userDetails[1] },
+                            { "requestID", await GetValueFromRequest("requestID", false) },
+                            { "host", await GetValueFromRequest("host", false) },
+                            { "proxy", await GetValueFromRequest("x-garvovex-proxyid", true) }
+                        };
+                        var data = new StringContent(body.ToString(), Encoding.UTF8, "application/json");
+                        return await client.PostAsync(webchaturi, data);
+                    }
                 };
 
                 var uri = new Uri(EngineURL + createChartAPI);
@@ -342,14 +346,16 @@ namespace QibWebchatService.Controllers
                          return null;
                      }
 
-                     HttpClient client = new HttpClient(requestHandler);
-                     JObject body = new JObject()
+                     using (HttpClient client = new HttpClient(requestHandler))
                      {
-                        { "userDirectory", userDetails[0] },
-                        { "userID", userDetails[1] }
-                     };
-                     var data = new StringContent(body.ToString(), Encoding.UTF8, "application/json");
-                     return await client.PostAsync(webchaturi, data);
+                         JObject body = new JObject()
+                         {
+                            { "userDirectory", userDetails[0] },
+                            { "userID", userDetails[1] }
+                         };
+                         var data = new StringContent(body.ToString(), Encoding.UTF8, "application/json");
+                         return await client.PostAsync(webchaturi, data);
+                     }
                  };
 
                 var uri = new Uri(EngineURL + checkStatusAPI);
