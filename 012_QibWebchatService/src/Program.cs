@@ -49,7 +49,8 @@ namespace QibWebchatService
         {
             // Builds the configuration early only to read Server:Environment:LOGPATH and expand
             // any %VAR% in it.
-            var path = Environment.ExpandEnvironmentVariables(config.Build()["Server:Environment:LOGPATH"]);
+            var configuredPath = config.Build()["Server:Environment:LOGPATH"];
+            var path = configuredPath == null ? null : Environment.ExpandEnvironmentVariables(configuredPath);
             // A "/LogPath=" argument wins over the configured path; Remove(0, 9) strips that
             // 9-character prefix, so "/LogPath=C:\logs" gives "C:\logs".
             var commandLinePath = args.FirstOrDefault(s => s.StartsWith("/LogPath="))?.Remove(0, 9) ?? path;
