@@ -63,7 +63,7 @@ namespace Garvovex.Logging.Server.Log4Net.DateFormatter
             writer.Write(sb);
 
             // Write UTC time offset
-            writer.Write(_timeOffset);
+            writer.Write(GetUtcTimeOffset(dateToFormat));
         }
 
         /// <summary>
