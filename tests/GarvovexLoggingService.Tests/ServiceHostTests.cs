@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Text;
@@ -91,6 +93,29 @@ namespace Garvovex.Logging.Service.Tests
             {
                 Run("kill", service.Id.ToString());
                 Service.WaitFor(() => !File.Exists(lockFile) && !Directory.Exists("/proc/" + service.Id), "mono-service to stop");
+            }
+        }
+
+        [Fact]
+        public void Standalone_ends_with_an_error_when_its_tcp_port_is_taken()
+        {
+            SetUpLogging(out var tcpPort, out _);
+            var taken = new TcpListener(IPAddress.Any, tcpPort);
+            taken.Start();
+            var start = new ProcessStartInfo("mono", $"\"{_exe}\" standalone") { UseShellExecute = false, RedirectStandardOutput = true };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (var standalone = Process.Start(start))
+            {
+                try
+                {
+                    Assert.True(standalone.WaitForExit(30000), "standalone runs without its TCP intake");
+                    Assert.Equal(774 % 256, standalone.ExitCode);
+                }
+                finally
+                {
+                    if (!standalone.HasExited) standalone.Kill();
+                    taken.Stop();
+                }
             }
         }
 

@@ -47,6 +47,7 @@ namespace Garvovex.Logging.Server.Log4Net
             try
             {
                 _listener = new TcpListener(IPAddress.Any, _port);
+                _listener.Start();
 
                 _cancellationToken = new CancellationTokenSource();
                 _serviceThread = new System.Threading.Thread(StartService);
@@ -79,7 +80,15 @@ namespace Garvovex.Logging.Server.Log4Net
                 {
                     // accept an incoming connection
                     var acceptClientTask = _listener.AcceptTcpClientAsync();
-                    acceptClientTask.Wait(_cancellationToken.Token);
+                    try
+                    {
+                        acceptClientTask.Wait(_cancellationToken.Token);
+                    }
+                    catch (OperationCanceledException)
+                    {
+                        // terminating
+                        break;
+                    }
                     if (!_enable || _cancellationToken.IsCancellationRequested)
                     {
                         // terminating
@@ -256,6 +265,18 @@ namespace Garvovex.Logging.Server.Log4Net
                                     reader.Close();
                                 }
                             }
+                        }).ContinueWith(t =>
+                        {
+                            if (t.IsFaulted)
+                            {
+                                ++_clientFailureCount;
+                                _logger.Log(QLLoggerLevel.ERROR, "TCPSink failed to process incoming buffer", t.Exception);
+                            }
+
+                            lock (backLog)
+                            {
+                                backLog.Remove(clientId);
+                            }
                         }));
                     }
                 }
@@ -279,6 +300,7 @@ namespace Garvovex.Logging.Server.Log4Net
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                _logger.Log(QLLoggerLevel.ERROR, "TCPSink service loop failed", e);
             }
             finally
             {
