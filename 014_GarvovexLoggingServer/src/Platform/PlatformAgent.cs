@@ -404,17 +404,23 @@ namespace Garvovex.Logging.Server.Platform
                                 return;
                             }
 
-                            // Entries are matched on InstanceId, which can carry qualifier bits
-                            // above the plain event ID, so the configured numbers must match the
-                            // full value. The handler reads the shared map without taking the
-                            // lock.
-                            if (_platformEventLogs[eventLog].Contains(logEntry.InstanceId))
+                            // Entries are matched on the full InstanceId or on the plain event ID
+                            // with the qualifier bits masked off. The handler reads the shared map
+                            // under the lock.
+                            bool matched;
+                            lock (_eventCheckLock)
+                            {
+                                HashSet<long> ids;
+                                matched = _platformEventLogs != null && _platformEventLogs.TryGetValue(eventLog, out ids)
+                                    && (ids.Contains(logEntry.InstanceId) || ids.Contains(logEntry.InstanceId & 0x3FFFFFFF));
+                            }
+                            if (matched)
                             {
                                 OnPlatformEventLog(logEntry);
                             }
                         };
-                        // The ID set is stored after the handler is attached, so an entry arriving
-                        // in between can hit a missing key and throw.
+                        // The ID set is stored after the handler is attached; a handler that runs
+                        // in between waits on the lock until it is stored.
                         _platformEventLogs[eventLog] = eventIDLookup;
                     }
                     catch (Exception ex)
@@ -709,8 +715,8 @@ namespace Garvovex.Logging.Server.Platform
                         var instancesToRemove = new List<int>();
                         foreach (var kvp in _instances)
                         {
-                            // A failed check is taken as process exit; the instance is torn down
-                            // and an exit record is logged.
+                            // A failed check is taken as process exit or a lost instance name; the
+                            // instance is torn down and an exit record is logged.
                             if (!kvp.Value.Check())
                             {
                                 kvp.Value.Teardown();
@@ -821,6 +827,14 @@ namespace Garvovex.Logging.Server.Platform
                         {
                             try
                             {
+                                // The instance name can move to another process when a lower
+                                // numbered one exits; the instance is then rediscovered.
+                                var idCounter = _performanceCounters.FirstOrDefault(pc => pc.CounterName == "ID Process");
+                                if (idCounter != null && (int)idCounter.RawValue != _processInstance.Id)
+                                {
+                                    return false;
+                                }
+
                                 Dictionary<string, string> counters = new Dictionary<string, string>(_performanceCounters.Count + 4)
                                 {
                                     {"ProcessName", _processInstance.ProcessName},
