@@ -15,7 +15,7 @@ namespace Garvovex.Burn.WF.Common.Run
     /// Declares only the inputs; the activity body is defined in the paired XAML file, which must
     /// bind these argument names exactly.
     /// </summary>
-    public class RunFeaturesWF : Activity
+    public partial class RunFeaturesWF : Activity
     {
         public InArgument<RunSetupSetFeaturesConfiguration> Configuration { get; set; }
         /// <summary>
