@@ -46,7 +46,8 @@ namespace QdcCatalogService.QdcProxy
             var serverUri = new Uri(server.Url);
             using (var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false, UseCookies = false }))
             {
-                var response = await client.PostAsync(new Uri(serverUri, serverUri.AbsolutePath + "/login"), new FormUrlEncodedContent(new Dictionary<string, string>
+                // A root path ("/") must not give "//login", which would name a host of its own.
+                var response = await client.PostAsync(new Uri(serverUri, serverUri.AbsolutePath.TrimEnd('/') + "/login"), new FormUrlEncodedContent(new Dictionary<string, string>
                 {
                     { "username", server.UserName },
                     { "password", server.Password }
