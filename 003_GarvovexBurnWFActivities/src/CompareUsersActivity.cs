@@ -14,17 +14,17 @@ namespace Garvovex.Burn.WF.Activities
 
         protected override void Execute(CodeActivityContext context)
         {
-            var hostname = UsernameInputA.Get(context);
-            var username = UsernameInputB.Get(context);
+            var userNameA = UsernameInputA.Get(context);
+            var userNameB = UsernameInputB.Get(context);
 
             // If either name is null, UsersAreEqual is never set and keeps its default value.
-            if (hostname == null || username == null)
+            if (userNameA == null || userNameB == null)
             {
                 return;
             }
 
-            IUserCompareHelper usv = context.GetExtension<IUserCompareHelper>();
-            UsersAreEqual.Set(context, usv.UsersAreEqual(hostname, username));
+            IUserCompareHelper userCompareHelper = context.GetExtension<IUserCompareHelper>();
+            UsersAreEqual.Set(context, userCompareHelper.UsersAreEqual(userNameA, userNameB));
         }
     }
 }

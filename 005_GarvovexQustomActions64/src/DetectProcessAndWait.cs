@@ -60,9 +60,9 @@ namespace Garvovex.QustomActions64
 
             // The wait is checked about once a second, so with a timeout of 15 the process is
             // probed roughly 15 times before giving up.
-            var stopWatch = DateTime.Now.AddSeconds(timeout);
+            var deadline = DateTime.Now.AddSeconds(timeout);
 
-            while (stopWatch > DateTime.Now)
+            while (deadline > DateTime.Now)
             {
                 if (!IsProcessRunning(processName, processPath, false)) return ActionResult.Success;
                 Thread.Sleep(TimeSpan.FromSeconds(1));
@@ -75,9 +75,9 @@ namespace Garvovex.QustomActions64
                 // This call kills the process and its children and its result is ignored; the loop
                 // below decides the outcome by checking again for up to 5 seconds.
                 IsProcessRunning(processName, processPath, true);
-                stopWatch = DateTime.Now.AddSeconds(5);
+                deadline = DateTime.Now.AddSeconds(5);
 
-                while (stopWatch > DateTime.Now)
+                while (deadline > DateTime.Now)
                 {
                     // Now test again after attempting to shut down the process.
                     if (!IsProcessRunning(processName, processPath, false))
@@ -116,9 +116,9 @@ namespace Garvovex.QustomActions64
                                 // Only direct children are found by parent ID; grandchildren are
                                 // not followed. Each child is killed separately so that one
                                 // failure does not stop the rest.
-                                var pid = new ManagementObjectSearcher("Select * From Win32_Process Where ParentProcessID=" +
+                                var childSearcher = new ManagementObjectSearcher("Select * From Win32_Process Where ParentProcessID=" +
                                                                        process.Id);
-                                var moc = pid.Get();
+                                var moc = childSearcher.Get();
                                 foreach (var mo in moc)
                                     try
                                     {

@@ -15,10 +15,10 @@ namespace QibWebchatService
     {
         public static void Main(string[] args)
         {
-            var environment = Assembly.GetExecutingAssembly().Location;
+            var assemblyLocation = Assembly.GetExecutingAssembly().Location;
             // The content root is the folder of the running assembly, not the working directory,
             // so the appsettings files are found wherever the process is started from.
-            var path = Path.GetDirectoryName(environment);
+            var path = Path.GetDirectoryName(assemblyLocation);
 
             new WebHostBuilder()
                 .UseKestrel()

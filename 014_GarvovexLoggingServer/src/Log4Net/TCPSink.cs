@@ -179,25 +179,25 @@ namespace Garvovex.Logging.Server.Log4Net
                                             loggingEventData.ThreadName = articleFields[6];
 
                                             // payload
-                                            ulong compressed = 0;
-                                            if (!ulong.TryParse(articleFields[7], out compressed))
+                                            ulong handlingFlags = 0;
+                                            if (!ulong.TryParse(articleFields[7], out handlingFlags))
                                             {
                                                 _logger.Log(QLLoggerLevel.WARNING, string.Format("TCPSink unable to parse handling flag({0}) of incoming article!", articleFields[7]));
                                                 continue;
                                             }
 
                                             var payload = articleFields[8];
-                                            if (((ulong)CLArticleHandlingFlags.CL_COMPRESSED & compressed) != 0)
+                                            if (((ulong)CLArticleHandlingFlags.CL_COMPRESSED & handlingFlags) != 0)
                                             {
                                                 payload = Decompress(payload);
                                             }
 
-                                            if (((ulong)CLArticleHandlingFlags.CL_MOD_ENCRYPTED_AES & compressed) != 0)
+                                            if (((ulong)CLArticleHandlingFlags.CL_MOD_ENCRYPTED_AES & handlingFlags) != 0)
                                             {
                                                 payload = DecryptAES(payload);
                                             }
 
-                                            if (((ulong)CLArticleHandlingFlags.CL_MOD_ENCRYPTED_SHA256 & compressed) != 0)
+                                            if (((ulong)CLArticleHandlingFlags.CL_MOD_ENCRYPTED_SHA256 & handlingFlags) != 0)
                                             {
                                                 payload = DecryptSHA256(payload);
                                             }
@@ -215,19 +215,19 @@ namespace Garvovex.Logging.Server.Log4Net
                                             loggingEventData.Properties["payload"] = payload;
 
                                             // context (more)
-                                            if (((ulong)CLArticleHandlingFlags.CL_LOG_DATA & compressed) != 0)
+                                            if (((ulong)CLArticleHandlingFlags.CL_LOG_DATA & handlingFlags) != 0)
                                             {
                                                 loggingEventData.Properties["content_type"] = "log_data";
                                             }
-                                            if (((ulong)CLArticleHandlingFlags.CL_USER_DATA & compressed) != 0)
+                                            if (((ulong)CLArticleHandlingFlags.CL_USER_DATA & handlingFlags) != 0)
                                             {
                                                 loggingEventData.Properties["content_type"] = "user_data";
                                             }
-                                            if (((ulong)CLArticleHandlingFlags.CL_PERF_DATA & compressed) != 0)
+                                            if (((ulong)CLArticleHandlingFlags.CL_PERF_DATA & handlingFlags) != 0)
                                             {
                                                 loggingEventData.Properties["content_type"] = "perf_data";
                                             }
-                                            if (((ulong)CLArticleHandlingFlags.CL_SYSTEM_DATA & compressed) != 0)
+                                            if (((ulong)CLArticleHandlingFlags.CL_SYSTEM_DATA & handlingFlags) != 0)
                                             {
                                                 loggingEventData.Properties["content_type"] = "system_data";
                                             }
