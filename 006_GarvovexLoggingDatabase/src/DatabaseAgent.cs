@@ -200,10 +200,10 @@ namespace Garvovex.Logging.Database
 
 			lock (_transactionLock)
 			{
-				var maxDBSizeInGb = _settings.GetSetting<long>("MaximumDatabaseSizeInGB", 0);
+				var maxDBSizeInGb = _settings.GetSetting<long>("MaximumDatabaseSizeInGB", LoggingConstants.DEFAULT_DB_MAX_SIZE);
 
 				// A limit below 2 GB, including the default of 0, turns size-based trimming off.
-				if (maxDBSizeInGb < 2)
+				if (maxDBSizeInGb < LoggingConstants.DEFAULT_DB_MIN_SIZE)
 					return;
 
 				long dbSize = 0;

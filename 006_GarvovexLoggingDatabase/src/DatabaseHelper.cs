@@ -478,7 +478,7 @@ namespace Garvovex.Logging.Database
                     socket.LingerState = new LingerOption(false, 0);
                     socket.Blocking = true;
 
-                    var port = 7081; // Default DMS port
+                    var port = LoggingConstants.DEFAULT_IMPORT_PORT; // Default DMS port
                     if (2 == hostAndPort.Length && !string.IsNullOrEmpty(hostAndPort[1]) && !int.TryParse(hostAndPort[1], out port))
                         return IDatabaseHelperResult.IDH_FAIL;
 
@@ -578,7 +578,7 @@ namespace Garvovex.Logging.Database
                     socket.LingerState = new LingerOption(false, 0);
                     socket.Blocking = true;
                     socket.ExclusiveAddressUse = true;
-                    socket.Bind(new IPEndPoint(IPAddress.Any, (string.IsNullOrEmpty(importOptions.Port)) ? 7081 : Convert.ToInt32(importOptions.Port)));
+                    socket.Bind(new IPEndPoint(IPAddress.Any, (string.IsNullOrEmpty(importOptions.Port)) ? LoggingConstants.DEFAULT_IMPORT_PORT : Convert.ToInt32(importOptions.Port)));
 
                     socket.Listen(1); // Must be 1 for logs/metrics import
 

@@ -167,13 +167,13 @@ namespace Garvovex.Logging.Common.Configuration
             var provider = _settings.ConnectionStringsProvider;
             // A missing size reads as 0, and any value below 2 is shown as not enforced, for
             // example 1 shows "Max db size not enforced".
-            var maxDbSize = _settings.GetSetting<int>("MaximumDatabaseSizeInGB", 0);
+            var maxDbSize = _settings.GetSetting<int>("MaximumDatabaseSizeInGB", LoggingConstants.DEFAULT_DB_MAX_SIZE);
 
             // Host, name and port are read from the writer entry only, because the save keeps both
             // entries the same.
             msg = $"\tCentralizedLoggingEnabled: {_settings.GetSetting<string>("CentralizedLoggingEnabled", null)}\n" +
                   $"\tLoggingToFileEnabled: {_settings.GetSetting<string>("LoggingToFileEnabled", null)}\n" +
-                  $"\tMaximumDatabaseSizeInGB: {(maxDbSize < 2 ? "Max db size not enforced" : $"Max db size({_settings.GetSetting<int>("MaximumDatabaseSizeInGB", 0)}GB) enforced")}\n" +
+                  $"\tMaximumDatabaseSizeInGB: {(maxDbSize < LoggingConstants.DEFAULT_DB_MIN_SIZE ? "Max db size not enforced" : $"Max db size({maxDbSize}GB) enforced")}\n" +
                   $"\tDB Host: {provider.GetHost("qlogs_writer", "Unknown")}\n" +
                   $"\tDB Name: {provider.GetDatabaseName("qlogs_writer", "QLogs")}\n" +
                   $"\tDB Writer User: {provider.GetUser("qlogs_writer", "qlogs_writer")}\n" +

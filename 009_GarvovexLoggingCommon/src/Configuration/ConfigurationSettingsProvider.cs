@@ -273,36 +273,34 @@ namespace Garvovex.Logging.Common.Configuration
             config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "LoggingToFileEnabled", true);
             config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingAppender", "Garvovex.Sense.Logging.log4net.Appender.QSRemotingAppender");
             config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "MessageIdEnabled", false);
-            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingBufferSize", 1);
+            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingBufferSize", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_BUFFER_SIZE);
 			// int.MaxValue is written as 2147483647.
 			config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingTimeoutSeconds", int.MaxValue);
-			config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingServerBufferSize", 512);
-			config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingServerTimeoutSeconds", 30);
+			config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingServerBufferSize", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_SERVER_BUFFER_SIZE);
+			config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingServerTimeoutSeconds", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_SERVER_TIMEOUT_SECONDS);
 			config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingLogEnabled", false);
-			config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingLogMaxFileSizeMb", 10);
+			config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingLogMaxFileSizeMb", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_LOG_MAX_FILE_SIZE_MB);
 			config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingLogLevel", "Error");
             config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "GarvovexLoggingSink", "tcp://localhost:7070/GarvovexLoggingSink");
-            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "MaximumDatabaseSizeInGB", 0);
+            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "MaximumDatabaseSizeInGB", LoggingConstants.DEFAULT_DB_MAX_SIZE);
             config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingDBEngine", "postgresql");
             config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingConfigurationNotificationEnabled", false);
             config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingCPPAPIServiceHost", "localhost");
-            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingCPPAPIServicePort", 7080);
-            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingCPPAPIBufferSize", 512u);
-            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingCPPAPIAutoFlush", 30u);
+            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingCPPAPIServicePort", LoggingConstants.DEFAULT_NETWORK_LOGGING_PORT);
+            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingCPPAPIBufferSize", LoggingConstants.DEFAULT_NETWORK_LOGGING_BUFFER_SIZE);
+            config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingCPPAPIAutoFlush", LoggingConstants.DEFAULT_NETWORK_LOGGING_AUTO_FLUSH_PERIOD);
             config.AppendFormat(@"<add key=""{0}"" value=""{1}""/>", "CentralizedLoggingCPPAPITargetSink", "cl_service");
 
-            // These periods look like milliseconds: 3600000 is one hour and 600000 is ten minutes.
-            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingDBSizeCheckPeriod", 3600000);
-            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingDBArchiveCheckPeriod", 3600000);
-            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingDBPurgeCheckPeriod", 3600000);
-            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingDBStatsCheckPeriod", 600000);
+            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingDBSizeCheckPeriod", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_DB_SIZE_CHECK_PERIOD);
+            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingDBArchiveCheckPeriod", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_DB_ARCHIVE_CHECK_PERIOD);
+            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingDBPurgeCheckPeriod", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_DB_PURGE_CHECK_PERIOD);
+            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingDBStatsCheckPeriod", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_DB_STATS_CHECK_PERIOD);
 
-            // 300000 is five minutes.
-            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingPlatformPerformanceCheckPeriod", 300000);
+            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingPlatformPerformanceCheckPeriod", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_PLATFORM_PERFORMANCE_CHECK_PERIOD);
             // Entries are separated by '|' and fields inside an entry by ';'.
             config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingPlatformPerformanceCounters", "CPUUtilizationPercent;Processor;% Processor Time;_Total|CPUUserUtilizationPercent;Processor;% User Time;_Total|CPUInterruptPercent;Processor;% Interrupt Time;_Total|CPUQueueLength;System;Processor Queue Length|DiskFreeSpacePercent;LogicalDisk;% Free Space;_Total|DiskIdleTimePercent;PhysicalDisk;% Idle Time;_Total|DiskTimePerReadSeconds;PhysicalDisk;Avg. Disk sec/Read;_Total|DiskTimePerWriteSeconds;PhysicalDisk;Avg. Disk sec/Write;_Total|DiskIOQueueLength;PhysicalDisk;Avg. Disk Queue Length;_Total|MemoryCacheBytes;Memory;Cache Bytes|MemoryCommittedBytesInUsePercent;Memory;% Committed Bytes In Use|MemoryAvailableMBytes;Memory;Available MBytes|MemoryFreePageEntries;Memory;Free System Page Table Entries|MemoryPoolNonPagedBytes;Memory;Pool Nonpaged Bytes|MemoryPoolPagedBytes;Memory;Pool Paged Bytes|MemoryPagesPerSecond;Memory;Pages/sec|NetworkBytesPerSecond;Network Interface;Bytes Total/sec;*|NetworkOutputQueueLength;Network Interface;Output Queue Length;*|");
 
-            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingProcessPerformanceCheckPeriod", 300000);
+            config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingProcessPerformanceCheckPeriod", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_PROCESS_PERFORMANCE_CHECK_PERIOD);
             config.AppendFormat(@"<add key =""{0}"" value=""{1}""/>", "CentralizedLoggingProcessPerformance", "engine|proxy|repository|scheduler");
 
             // Groups are separated by '|'; each group names a log, optionally a source after a

@@ -392,7 +392,7 @@ namespace Garvovex.Logging.Common.Utility
         private double GetDBStatsCheckTimerPeriod()
         {
             // Default is 600000 ms (ten minutes), with a floor of 300000 ms (five minutes).
-            return GetCheckTimerPeriod("CentralizedLoggingDBStatsCheckPeriod", 600000, DB_STATS_CHECK_INTERVAL_MINIMUM);
+            return GetCheckTimerPeriod("CentralizedLoggingDBStatsCheckPeriod", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_DB_STATS_CHECK_PERIOD, DB_STATS_CHECK_INTERVAL_MINIMUM);
         }
 
         private Timer _dbStatsCheckPeriodicTimer;
@@ -457,8 +457,8 @@ namespace Garvovex.Logging.Common.Utility
             // The default here is 300000 ms (five minutes) and the floor is fixed at 1000 ms.
             // Examples: 500 becomes 1000, 0 or -1 becomes int.MaxValue (off), 3e9 becomes
             // int.MaxValue-1.
-            var p = _settings.GetSetting("CentralizedLoggingPlatformPerformanceCheckPeriod", DB_STATS_CHECK_INTERVAL_MINIMUM);
-            return (0 < p ? (1000 <= p ? (int.MaxValue > p ? p : int.MaxValue-1) : 1000) : int.MaxValue);
+            var p = _settings.GetSetting<double>("CentralizedLoggingPlatformPerformanceCheckPeriod", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_PLATFORM_PERFORMANCE_CHECK_PERIOD);
+            return (0 < p ? (PLATFORM_PERFORMANCE_CHECK_INTERVAL_MINIMUM <= p ? (int.MaxValue > p ? p : int.MaxValue-1) : PLATFORM_PERFORMANCE_CHECK_INTERVAL_MINIMUM) : int.MaxValue);
         }
 
         private Timer _platformPerformanceCheckPeriodicTimer;
@@ -520,7 +520,7 @@ namespace Garvovex.Logging.Common.Utility
         private double GetProcessPerformanceCheckTimerPeriod()
         {
             // Default is 300000 ms (five minutes), with a floor of 1000 ms.
-            return GetCheckTimerPeriod("CentralizedLoggingProcessPerformanceCheckPeriod", DB_STATS_CHECK_INTERVAL_MINIMUM, PROCESS_PERFORMANCE_CHECK_INTERVAL_MINIMUM);
+            return GetCheckTimerPeriod("CentralizedLoggingProcessPerformanceCheckPeriod", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_PROCESS_PERFORMANCE_CHECK_PERIOD, PROCESS_PERFORMANCE_CHECK_INTERVAL_MINIMUM);
         }
 
         private Timer _processPerformanceCheckPeriodicTimer;

@@ -139,7 +139,7 @@ namespace Garvovex.Logging.Server.Log4Net
 
         private bool InitializeTCPSink()
         {
-            var port = _settings.GetSetting<int>("CentralizedLoggingCPPAPIServicePort", 7080);
+            var port = _settings.GetSetting<int>("CentralizedLoggingCPPAPIServicePort", LoggingConstants.DEFAULT_NETWORK_LOGGING_PORT);
             _networkSink = new TCPSink(_localLogger, port);
 
             return _networkSink.Initialize();
@@ -236,8 +236,8 @@ namespace Garvovex.Logging.Server.Log4Net
                     Name = DB_APPENDER_NAME
                 };
 
-                appender.BufferSize = _settings.GetSetting<int>("CentralizedLoggingServerBufferSize", 512);
-                appender.BufferFlushTimeout = _settings.GetSetting<int>("CentralizedLoggingServerTimeoutSeconds", 30);
+                appender.BufferSize = _settings.GetSetting<int>("CentralizedLoggingServerBufferSize", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_SERVER_BUFFER_SIZE);
+                appender.BufferFlushTimeout = _settings.GetSetting<int>("CentralizedLoggingServerTimeoutSeconds", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_SERVER_TIMEOUT_SECONDS);
                 appender.Lossy = false;
 
                 appender.ActivateOptions();
@@ -262,8 +262,8 @@ namespace Garvovex.Logging.Server.Log4Net
 
         private void OnConfigurationSettingsChanged(object src, QLEventArgs args)
         {
-            var bufferSize = _settings.GetSetting<int>("CentralizedLoggingServerBufferSize", 512);
-            var bufferFlushTimeout = _settings.GetSetting<int>("CentralizedLoggingServerTimeoutSeconds", 30);
+            var bufferSize = _settings.GetSetting<int>("CentralizedLoggingServerBufferSize", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_SERVER_BUFFER_SIZE);
+            var bufferFlushTimeout = _settings.GetSetting<int>("CentralizedLoggingServerTimeoutSeconds", LoggingConstants.DEFAULT_CENTRALIZED_LOGGING_SERVER_TIMEOUT_SECONDS);
 
             if ((_remotingServiceChannel != null) && (_remoteLogger != null))
             {
