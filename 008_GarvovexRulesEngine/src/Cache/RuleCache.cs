@@ -18,9 +18,6 @@ namespace Garvovex.RulesEngine.Cache
     /// </summary>
     internal sealed class RuleCache : IRuleCache, IDisposable
     {
-        /// <summary>
-        /// Not read below; Reorder compares against the literal 10000 directly.
-        /// </summary>
         private const int REORDER_INTERVAL = 10000;
         private readonly ReaderWriterLockSlim _lock;
         private readonly IRulesEngineSystemLogger _log;
@@ -99,7 +96,7 @@ namespace Garvovex.RulesEngine.Cache
         {
             _lock.Write(delegate
             {
-                if (_ruleCache == null || _reorderInterval++ < 10000)
+                if (_ruleCache == null || _reorderInterval++ < REORDER_INTERVAL)
                 {
                     return;
                 }
