@@ -51,12 +51,12 @@ namespace QdcCatalogService.DataAccess
 
         public async Task<IEnumerable<T>> GetAll(int? top = null, int? skip = null)
         {
-            return await Query.OrderBy(a => a.ModifiedDate).Skip(skip ?? 0).Take(top ?? int.MaxValue).ToListAsync();
+            return await Query.OrderBy(a => a.ModifiedDate).Skip(skip ?? PagingConstants.NoSkip).Take(top ?? PagingConstants.DefaultPageSize).ToListAsync();
         }
 
         public async Task<IEnumerable<T>> GetWhere(Expression<Func<T, bool>> expression, int? top = null, int? skip = null)
         {
-            return await Query.Where(expression).OrderBy(a => a.Id).Skip(skip ?? 0).Take(top ?? int.MaxValue).ToListAsync();
+            return await Query.Where(expression).OrderBy(a => a.Id).Skip(skip ?? PagingConstants.NoSkip).Take(top ?? PagingConstants.DefaultPageSize).ToListAsync();
         }
     }
 }
