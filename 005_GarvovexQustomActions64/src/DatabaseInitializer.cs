@@ -1285,14 +1285,12 @@ namespace Garvovex.QustomActions64
 
 		public static string BuildListenAddresses(string addresses)
 		{
-			var configText = "listen_addresses = 'localhost," + addresses + "'";
-			return configText;
+			return "listen_addresses = 'localhost," + addresses + "'";
 		}
 
 		public static string BuildIpRangeString(string ipRange)
 		{
-			var configText = "host\tall\tall\t" + ipRange + "\tmd5";
-			return configText;
+			return "host\tall\tall\t" + ipRange + "\tmd5";
 		}
 
 		private static bool AppendTextToFile(string path, string text)

@@ -138,8 +138,7 @@ namespace Garvovex.QustomActions64
             // here.
             var servicesToStart = FilterServicesOnExistence(new SystemDependencyManager(), allComponentsServices);
 
-            var returnValue =  StartAllServices(msiHelper, userSid, startDependentServices, logger, servicesToStart) ? ActionResult.Success : ActionResult.Failure;
-            return returnValue;
+            return StartAllServices(msiHelper, userSid, startDependentServices, logger, servicesToStart) ? ActionResult.Success : ActionResult.Failure;
         }
 
         private static bool StartAllServices(MsiHelper msiHelper, string userSid, string startDependentServices, ILogger logger, List<string> services)

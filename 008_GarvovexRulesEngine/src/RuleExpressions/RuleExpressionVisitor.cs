@@ -148,8 +148,7 @@ namespace Garvovex.RulesEngine.RuleExpressions
         right = ToCompileToConstant(_getGlobalObject, _globalsParameter, right);
       }
 
-      var preNode = Expression.MakeBinary(node.NodeType, left, right);
-      return preNode;
+      return Expression.MakeBinary(node.NodeType, left, right);
     }
 
     protected override Expression VisitUnary(UnaryExpression unaryExpression)

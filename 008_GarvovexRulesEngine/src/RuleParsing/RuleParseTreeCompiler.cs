@@ -62,8 +62,7 @@ namespace Garvovex.RulesEngine.RuleParsing
                 }
                 var leftExpr = ToExpression(binaryRule.LValue, globalTypes, parameter, contextParameter, modelRegistry, softEval);
                 var rightExpr = ToExpression(binaryRule.RValue, globalTypes, parameter, contextParameter, modelRegistry, softEval);
-                var outExpr = this.HandleBinaryExpression(binaryRule, leftExpr, rightExpr, softEval);
-                return outExpr;
+                return this.HandleBinaryExpression(binaryRule, leftExpr, rightExpr, softEval);
             }
 
             var notExpression = parseTree as NotExpression;

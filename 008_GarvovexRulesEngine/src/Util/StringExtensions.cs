@@ -17,8 +17,7 @@ namespace Garvovex.RulesEngine.Util
             // Every character is escaped first and only the escaped "*" is turned back into ".*".
             // For example "app*" matches "App1" but not "xapp", and "?" or "." are matched
             // literally.
-            var result = Regex.IsMatch(source, "^" + Regex.Escape(value).Replace(@"\*", ".*") + "$", RegexOptions.IgnoreCase);
-            return result;
+            return Regex.IsMatch(source, "^" + Regex.Escape(value).Replace(@"\*", ".*") + "$", RegexOptions.IgnoreCase);
         }
     }
 }

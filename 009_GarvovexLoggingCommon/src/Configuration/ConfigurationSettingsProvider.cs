@@ -390,8 +390,7 @@ namespace Garvovex.Logging.Common.Configuration
 				try
 				{
 					System.Xml.Linq.XDocument.Load(copy);
-					var appSettings = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None).AppSettings;
-					return appSettings;
+					return ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None).AppSettings;
 				}
 				finally
 				{

@@ -459,8 +459,7 @@ namespace Garvovex.Logging.Common.Configuration
                     ExeConfigFilename = _loggingDllConfig.FilePath
                 };
 
-                var connStrings = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None).ConnectionStrings;
-                return connStrings;
+                return ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None).ConnectionStrings;
             }
             catch (Exception)
             {

@@ -44,8 +44,7 @@ namespace AppDistributionService.Workflow
         {
             // Lists every public property as "Name - 'value'" on its own line, so each newly added
             // property shows up here without edits.
-            var props = string.Join("\n", GetType().GetProperties().Select(p => $"{p.Name} - '{p.GetValue(this)}'"));
-            return props;
+            return string.Join("\n", GetType().GetProperties().Select(p => $"{p.Name} - '{p.GetValue(this)}'"));
         }
         
         public long Offset { get; set; } = 0;

@@ -41,8 +41,7 @@ namespace AppDistributionService.Workflow
         public override string ToString()
         {
             // Lists every public property on its own line, without quotes around the values.
-            var props = string.Join("\n", GetType().GetProperties().Select(p => $"{p.Name} - {p.GetValue(this)}"));
-            return props;
+            return string.Join("\n", GetType().GetProperties().Select(p => $"{p.Name} - {p.GetValue(this)}"));
         }
 
         public long Offset { get; set; } = 0;
