@@ -806,11 +806,11 @@ namespace Garvovex.Logging.Service
                 // check to see if the service is enabled anytime a configuration value changes
                 if (!EventServer.RegisterCallback(QL_EVENT.GENERIC_CONFIG_UPDATE, (s, a) =>
                 {
-                    bool bTmp = IsEnabled();
-                    if (bTmp == Enabled)
+                    bool nowEnabled = IsEnabled();
+                    if (nowEnabled == Enabled)
                         return;
 
-                    Enabled = bTmp;
+                    Enabled = nowEnabled;
                     if (Enabled)
                     {
                         Logger.Log(QLLoggerLevel.INFO, $"{nameof(QLService)}: Received {QL_EVENT.GENERIC_CONFIG_UPDATE}, activating...");

@@ -64,8 +64,8 @@ namespace Garvovex.RulesEngine.RuleParsing.PreParsing
         protected static bool MatchResourceFilter(string resourceFilterResourcePart, string resourceKey)
         {
             const RegexOptions resourcePartMatchOptions = RegexOptions.IgnoreCase;
-            var creg = new Regex("^(?:(?:" + Regex.Escape(resourceFilterResourcePart).Replace(@"\*", ".*") + "))$", resourcePartMatchOptions);
-            return creg.IsMatch(resourceKey);
+            var resourcePartRegex = new Regex("^(?:(?:" + Regex.Escape(resourceFilterResourcePart).Replace(@"\*", ".*") + "))$", resourcePartMatchOptions);
+            return resourcePartRegex.IsMatch(resourceKey);
         }
 
     }
