@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Xml;
 using Garvovex.QustomActions64;
 using Microsoft.Deployment.WindowsInstaller;
@@ -46,6 +48,19 @@ namespace QustomActions64.Tests
         }
 
         /// <summary>
+        /// Starts the program and waits until the new process runs it: Mono's start returns before
+        /// that, and for a moment the process still shows the test host's image and name.
+        /// </summary>
+        private static Process Start(string program, string seconds)
+        {
+            var process = Process.Start(program, seconds);
+            var deadline = DateTime.Now.AddSeconds(10);
+            while (DateTime.Now < deadline && Process.GetProcessById(process.Id).Modules.Cast<ProcessModule>().FirstOrDefault()?.FileName != program)
+                Thread.Sleep(10);
+            return process;
+        }
+
+        /// <summary>
         /// Mono reads each process's name only when asked, and throws if that process (any on the
         /// machine) has exited since the list was taken; Windows takes the names with the list. The
         /// action is then run again.
@@ -68,7 +83,7 @@ namespace QustomActions64.Tests
         public void DeferUntilProcessIsClosedOrTimeout_succeeds_once_the_program_has_closed()
         {
             var program = WaitingProgram();
-            using (var process = Process.Start(program, "2"))
+            using (var process = Start(program, "2"))
             {
                 Assert.Equal(ActionResult.Success, Defer("PROCESSNAME=ca005sleep", "PROCESSPATH=" + program, "TIMEOUTINSECONDS=20", "FORCESTOPPROCESS=0"));
                 Assert.True(process.HasExited);
@@ -79,7 +94,7 @@ namespace QustomActions64.Tests
         public void DeferUntilProcessIsClosedOrTimeout_fails_when_the_program_still_runs_after_the_timeout()
         {
             var program = WaitingProgram();
-            using (var process = Process.Start(program, "30"))
+            using (var process = Start(program, "30"))
             {
                 try
                 {
