@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using Garvovex.Logging.Common;
@@ -196,6 +197,41 @@ namespace Garvovex.Logging.Service.Tests
                 }
             }
         }
+
+        [Fact]
+        public void A_local_log_level_change_leaves_the_intake_storing_entries()
+        {
+            using (var service = new Service())
+            {
+                var running = StartStandalone(service, "CentralizedLoggingConfigurationNotificationEnabled", "True", "CentralizedLoggingLogEnabled", "True");
+                try
+                {
+                    var logged = LocalLog().Length;
+                    service.SetSettings("CentralizedLoggingLogLevel", "Warn");
+                    // The local log takes the intake's warnings once the new level is in force.
+                    Service.WaitFor(() =>
+                    {
+                        SendFrame("not an entry");
+                        return LocalLog().Substring(logged).Contains("nine(9) were expected");
+                    }, "the local log at the new level");
+                    SendFrame(Entry("after.change", "{}"));
+                    Service.WaitFor(() => service.Count("log_entries", "logger = 'after.change'") == 1, "the entry sent after the change");
+                }
+                finally
+                {
+                    running.PressCtrlC();
+                }
+            }
+        }
+
+        /// <summary>The service's local log, in the machine's log folder; it is written by the service meanwhile.</summary>
+        private static string LocalLog() => string.Concat(Directory.GetFiles(QLCommon.SystemInformationFactory().LogFolder, "*.Garvovex.Sense.Logging.log").Select(file =>
+        {
+            using (var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                return reader.ReadToEnd();
+            }
+        }));
 
         [Fact]
         public void Export_and_import_through_a_file_and_over_the_network()

@@ -213,8 +213,8 @@ namespace Garvovex.Logging.Server.Log4Net.Logger
         }
 
         /// <summary>
-        /// Failures are swallowed so shutdown never throws. LogManager.Shutdown closes every
-        /// repository, not only the local one.
+        /// Failures are swallowed so shutdown never throws. Only the local repository is shut
+        /// down; the others keep logging.
         /// </summary>
         private void TeardownLocalLogging()
         {
@@ -244,7 +244,6 @@ namespace Garvovex.Logging.Server.Log4Net.Logger
 
                         // Remove local logger repository and close appenders
                         LogManager.ShutdownRepository(LOCAL_REPOSITORY_NAME);
-                        LogManager.Shutdown();
 
                         _logger = null;
                     }
