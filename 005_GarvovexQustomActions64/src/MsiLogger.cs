@@ -17,9 +17,9 @@ namespace Garvovex.QustomActions64
 
         public void AppendToLog(string entry, params object[] parameters)
         {
-            // Entries go through string.Format even with no parameters, so literal braces in an
-            // entry must be doubled.
-            var logmsg = string.Format(entry, parameters);
+            // Only entries with parameters go through string.Format, so an entry without them may
+            // hold braces, such as a path with a braced GUID.
+            var logmsg = parameters.Length == 0 ? entry : string.Format(entry, parameters);
             _msiHelper.WriteLogEntry(logmsg);
         }
     }

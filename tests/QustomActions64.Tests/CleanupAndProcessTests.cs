@@ -26,8 +26,10 @@ namespace QustomActions64.Tests
             {
                 Directory.CreateDirectory(Path.Combine(garvovex, "Sense", "Log"));
                 File.WriteAllText(Path.Combine(garvovex, "Sense", "Log", "a.log"), "log");
-                Directory.CreateDirectory(Path.Combine(garvovex, "Examples", "Extensions", "Chart"));
-                File.WriteAllText(Path.Combine(garvovex, "Examples", "Extensions", "Chart", "chart.js"), "js");
+                // A braced GUID in a name reaches the log entries, which take it as written.
+                var chart = Path.Combine(garvovex, "Examples", "Extensions", "{3F2504E0-4F89-11D3-9A0C-0305E82C3301}");
+                Directory.CreateDirectory(chart);
+                File.WriteAllText(Path.Combine(chart, "chart.js"), "js");
 
                 Assert.Equal(ActionResult.Success, PostUninstallCleanupCustomActions.DeleteDataFiles(Session("UserSID=S-1-5-18", "UNIQUEAPPGUID=" + appGuid, "BURNUILEVEL=4")));
 
