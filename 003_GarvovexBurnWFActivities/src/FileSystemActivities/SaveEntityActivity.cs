@@ -5,8 +5,8 @@ using Garvovex.Burn.Common.Interfaces;
 namespace Garvovex.Burn.WF.Activities.FileSystemActivities
 {
     /// <summary>
-    /// Saves an entity to the given path. Save errors are caught and written only to the console,
-    /// so the workflow carries on.
+    /// Saves an entity to the given path. A save error is written to the console and thrown on,
+    /// so the workflow does not carry on as if the entity were saved.
     /// </summary>
     public class SaveEntityActivity<T> : CodeActivity where T:class,new()
     {
@@ -28,6 +28,7 @@ namespace Garvovex.Burn.WF.Activities.FileSystemActivities
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
         }
     }
